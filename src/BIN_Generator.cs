@@ -557,7 +557,7 @@ namespace Scales_Cloud
             // give three or more digits.
             Label_Format = string.Format("{0:X2}", int.Parse(Label_Format));
             Barcode_Format = string.Format("{0,2:00}", int.Parse(Barcode_Format));
-            Flag = string.Format("{0:2:00}", Flag);
+            Flag = string.Format("{0,2:00}", Flag);
             // The item code is forced to exactly 12 characters: short codes are padded and long
             // ones cut. Padding spaces then become zeros along with any spaces inside the code.
             string Item_Code2 = Item_Code.PadRight(12, ' ').Substring(0, 12);
@@ -662,7 +662,7 @@ namespace Scales_Cloud
             // Hex label format, so 10 becomes "0A".
             Label_Format = string.Format("{0:X2}", int.Parse(Label_Format));
             Barcode_Format = string.Format("{0,2:00}", int.Parse(Barcode_Format));
-            Flag = string.Format("{0:2:00}", Flag);
+            Flag = string.Format("{0,2:00}", Flag);
             // The item code is made exactly 12 characters, and its spaces become zeros.
             string Item_Code2 = Item_Code.PadRight(12, ' ').Substring(0, 12);
             Item_Code2 = (Flag + Item_Code2).Replace(" ", "0");
@@ -745,7 +745,7 @@ namespace Scales_Cloud
             // Hex label format, so 10 becomes "0A".
             Label_Format = string.Format("{0:X2}", int.Parse(Label_Format));
             Barcode_Format = string.Format("{0,2:00}", int.Parse(Barcode_Format));
-            Flag = string.Format("{0:2:00}", Flag);
+            Flag = string.Format("{0,2:00}", Flag);
             string Item_Code2 = Item_Code.PadRight(12, ' ').Substring(0, 12);
             Item_Code2 = (Flag + Item_Code2).Replace(" ", "0");
 
@@ -825,7 +825,7 @@ namespace Scales_Cloud
             Unit_Price = string.Format("{0,8:00000000}", int.Parse(Unit_Price.Trim(new char[] { ' ', '%' })));
             Label_Format = string.Format("{0:X2}", int.Parse(Label_Format));
             Barcode_Format = string.Format("{0,2:00}", int.Parse(Barcode_Format));
-            Flag = string.Format("{0:2:00}", Flag);
+            Flag = string.Format("{0,2:00}", Flag);
             string Item_Code2 = Item_Code.PadRight(12, ' ').Substring(0, 12);
             Item_Code2 = (Flag + Item_Code2).Replace(" ", "0");
 
@@ -905,7 +905,7 @@ namespace Scales_Cloud
             Unit_Price = string.Format("{0,8:00000000}", int.Parse(Unit_Price.Trim(new char[] { ' ', '%' })));
             Label_Format = string.Format("{0:X2}", int.Parse(Label_Format));
             Barcode_Format = string.Format("{0,2:00}", int.Parse(Barcode_Format));
-            Flag = string.Format("{0:2:00}", Flag);
+            Flag = string.Format("{0,2:00}", Flag);
             string Item_Code2 = Item_Code.PadRight(12, ' ').Substring(0, 12);
             Item_Code2 = (Flag + Item_Code2).Replace(" ", "0");
 
@@ -985,7 +985,7 @@ namespace Scales_Cloud
             Unit_Price = string.Format("{0,8:00000000}", int.Parse(Unit_Price.Trim(new char[] { ' ', '%' })));
             Label_Format = string.Format("{0:X2}", int.Parse(Label_Format));
             Barcode_Format = string.Format("{0,2:00}", int.Parse(Barcode_Format));
-            Flag = string.Format("{0:2:00}", Flag);
+            Flag = string.Format("{0,2:00}", Flag);
             string Item_Code2 = Item_Code.PadRight(12, ' ').Substring(0, 12);
             Item_Code2 = (Flag + Item_Code2).Replace(" ", "0");
 

@@ -80,30 +80,18 @@ namespace Scales_Cloud
                     this.cmb_Type.SelectedText = roww["Type"].ToString();
                     this.cmb_Barcode_Format.SelectedValue = roww["Barcode_Format"];
                     this.txt_Use_By.Text = roww["Use_By_Date"].ToString();
-                    // A print flag of "1" ticks its box. Any other value leaves the box as it is.
-                    if (roww["Use_By_Date_Print"].ToString() == "1")
-                    {
-                        this.Check_Use_By.Checked = true;
-                    }
+                    // A print flag of "1" ticks its box, any other value clears it.
+                    this.Check_Use_By.Checked = roww["Use_By_Date_Print"].ToString() == "1";
                     this.cmb_Label_Format.SelectedValue = roww["Label_Format"]; 
                     this.cmb_Font.SelectedValue = roww["Font"]; 
                     this.Cmb_Ingrd_Font.SelectedValue = roww["Font_Ingrdeint"];
                     this.txt_Flag.Text = roww["Flag"].ToString();
                     this.txt_Sell_By.Text = roww["Sell_By_Date"].ToString();
-                    if (roww["Sell_By_Date_Print"].ToString() == "1")
-                    {
-                        this.Check_Sell_By.Checked = true;
-                    }
+                    this.Check_Sell_By.Checked = roww["Sell_By_Date_Print"].ToString() == "1";
                     this.txt_Pack_Time.Text = roww["Pack_Time"].ToString();
-                    if (roww["Pack_Time_Print"].ToString() == "1")
-                    {
-                        this.Check_Pack_Time.Checked = true;
-                    }
+                    this.Check_Pack_Time.Checked = roww["Pack_Time_Print"].ToString() == "1";
                     this.txt_Sell_Time.Text = roww["Sell_By_Time"].ToString();
-                    if (roww["Sell_By_Time_Print"].ToString() == "1")
-                    {
-                        this.Check_Sell_Time.Checked = true;
-                    }
+                    this.Check_Sell_Time.Checked = roww["Sell_By_Time_Print"].ToString() == "1";
                     this.cmb_DP_Font.SelectedValue = roww["Font_DP"];
                     this.cmb_DPFont.SelectedValue = roww["Font_DP_Ingrd"];
                     this.cmb_Multisection.Text = roww["MultiSection"].ToString();
@@ -134,29 +122,17 @@ namespace Scales_Cloud
                 this.cmb_Type.SelectedText = roww["Type"].ToString();
                 this.cmb_Barcode_Format.SelectedValue = roww["Barcode_Format"];
                 this.txt_Use_By.Text = roww["Use_By_Date"].ToString();
-                if (roww["Use_By_Date_Print"].ToString() == "1")
-                {
-                    this.Check_Use_By.Checked = true;
-                }
+                this.Check_Use_By.Checked = roww["Use_By_Date_Print"].ToString() == "1";
                 this.cmb_Label_Format.SelectedValue = roww["Label_Format"];
                 this.cmb_Font.SelectedValue = roww["Font"];
                 this.Cmb_Ingrd_Font.SelectedValue = roww["Font_Ingrdeint"];
                 this.txt_Flag.Text = roww["Flag"].ToString();
                 this.txt_Sell_By.Text = roww["Sell_By_Date"].ToString();
-                if (roww["Sell_By_Date_Print"].ToString() == "1")
-                {
-                    this.Check_Sell_By.Checked = true;
-                }
+                this.Check_Sell_By.Checked = roww["Sell_By_Date_Print"].ToString() == "1";
                 this.txt_Pack_Time.Text = roww["Pack_Time"].ToString();
-                if (roww["Pack_Time_Print"].ToString() == "1")
-                {
-                    this.Check_Pack_Time.Checked = true;
-                }
+                this.Check_Pack_Time.Checked = roww["Pack_Time_Print"].ToString() == "1";
                 this.txt_Sell_Time.Text = roww["Sell_By_Time"].ToString();
-                if (roww["Sell_By_Time_Print"].ToString() == "1")
-                {
-                    this.Check_Sell_Time.Checked = true;
-                }
+                this.Check_Sell_Time.Checked = roww["Sell_By_Time_Print"].ToString() == "1";
                 this.cmb_DP_Font.SelectedValue = roww["Font_DP"];
                 this.cmb_DPFont.SelectedValue = roww["Font_DP_Ingrd"];
                 this.cmb_Multisection.Text = roww["MultiSection"].ToString();

@@ -54,7 +54,7 @@ namespace Scales_Cloud
                         txt_Unit_Price.Text = txt_Unit_Price.Text + "0";
                     }
 
-                    PluRecord plu = new PluRecord();
+                    PLU plu = new PLU();
 
 
                     Setting Set = new Setting();
@@ -154,14 +154,14 @@ namespace Scales_Cloud
 
                     // Arguments are evaluated left to right, so all six binaries are built before
                     // EditPLU runs. If any generator or any (int) cast of a combo SelectedValue
-                    // throws, nothing is saved. The ingredient boxes go to EditPLU as 1–10, 12,
-                    // 13, 14, 11, unlike the Ingredients array; the binary order is SM100, SM300,
-                    // SM5500, SM500, DPS, merged. Both are positional.
-                    int tst = plu.EditPLU(PluRecord.Plu_ID, Plu, Unit_Price, (int)cmb_Main_Group.SelectedValue, Weight, txt_Quantity.Text, txt_Symbol.Text,
+                    // throws, nothing is saved. The ingredient boxes go to EditPLU as 1–14, like
+                    // the Ingredients array; the binary order is SM100, SM300, SM5500, SM500,
+                    // DPS, merged. Both are positional.
+                    int tst = plu.EditPLU(PLU.Plu_ID, Plu, Unit_Price, (int)cmb_Main_Group.SelectedValue, Weight, txt_Quantity.Text, txt_Symbol.Text,
                                                                     txt_Commodity.Text, txt_Message.Text, txt_Char_Size.Text, (int)cmb_Font.SelectedValue,
                                                                     txt_Ingrd1.Text, txt_Ingrd2.Text, txt_Ingrd3.Text, txt_Ingrd4.Text, txt_Ingrd5.Text,
                                                                     txt_Ingrd6.Text, txt_Ingrd7.Text, txt_Ingrd8.Text, txt_Ingrd9.Text, txt_Ingrd10.Text,
-                                                                    txt_Ingrd12.Text, txt_Ingrd13.Text, txt_Ingrd14.Text, txt_Ingrd11.Text, "", "", "", "", "",
+                                                                    txt_Ingrd11.Text, txt_Ingrd12.Text, txt_Ingrd13.Text, txt_Ingrd14.Text, "", "", "", "", "",
                                                                     (int)cmb_Barcode_Format.SelectedValue, txt_Flag.Text, txt_Item_Code.Text, Tag_Description,
                                                                     (int)cmb_Label_Format.SelectedValue, Pack_Date_Offset,
                     Convert.ToInt32(CK_Pack_Date.Checked), Offset, Convert.ToInt32(CK_Pack_Time.Checked), Sell_By_Offset,
@@ -224,21 +224,21 @@ namespace Scales_Cloud
         }
 
         /// <summary>
-        /// Deletes the item currently loaded, identified by the static PluRecord.Plu_ID, after a
+        /// Deletes the item currently loaded, identified by the static PLU.Plu_ID, after a
         /// Yes/No confirmation.
         /// </summary>
         private void btn_Delete_Click(object sender, ClickEventArgs e)
         {
             try
             {
-                PluRecord plu = new PluRecord();
-                if (DevComponents.DotNetBar.MessageBoxEx.Show("Are You Sure You want to Delete PLU Number " + PluRecord.Plu_Code.ToString(), "Confirmation", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                PLU plu = new PLU();
+                if (DevComponents.DotNetBar.MessageBoxEx.Show("Are You Sure You want to Delete PLU Number " + PLU.Plu_Code.ToString(), "Confirmation", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    int i = plu.Delete_PLU(PluRecord.Plu_ID);
+                    int i = plu.Delete_PLU(PLU.Plu_ID);
                     // Zero means nothing was deleted; then nothing is shown or logged.
                     if (i != 0)
                     {
-                        Text = ("PLU Details " + PluRecord.Plu_Code.ToString() + " Deleted Succefully");
+                        Text = ("PLU Details " + PLU.Plu_Code.ToString() + " Deleted Succefully");
                         // Application.OpenForms returns null when Market is not open, so the
                         // refresh throws into the catch. The log line below then never runs, even
                         // though the row is already gone.
@@ -280,7 +280,7 @@ namespace Scales_Cloud
         {
             try
             {
-                PluRecord plu = new PluRecord();
+                PLU plu = new PLU();
                 if (DevComponents.DotNetBar.MessageBoxEx.Show("Are You Sure You want to Delete All PLUs", "Confirmation", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // The overload without an id deletes every item.

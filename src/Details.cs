@@ -255,13 +255,13 @@ namespace Scales_Cloud
         }
 
         /// <summary>
-        /// Loads the PLU whose ID is in the static PluRecord.Plu_ID, so that must be set before the
+        /// Loads the PLU whose ID is in the static PLU.Plu_ID, so that must be set before the
         /// call. If no row is found, every field keeps what it showed before.
         /// </summary>
         public void PLU_Row()
         {
-            PluRecord PLU_Details = new PluRecord();
-            DataTable dt = PLU_Details.QueryPLU_ID(PluRecord.Plu_ID);
+            PLU PLU_Details = new PLU();
+            DataTable dt = PLU_Details.QueryPLU_ID(PLU.Plu_ID);
             Scale Scale_Details = new Scale();
             if (dt.Rows.Count != 0)
             {
@@ -315,9 +315,9 @@ namespace Scales_Cloud
                 // column throws, 0 gives false and any other number gives true.
                 CK_Pack_Date.Checked = Convert.ToBoolean(myrow["Packed_By_Date_Print"]);
                 txt_Pack_Date.Text = myrow["Packed_By_Date"].ToString();
-                checkBox2.Checked = Convert.ToBoolean(myrow["Use_By_Date_Print"]);
+                checkBox2.Checked = Convert.ToBoolean(myrow["Sell_By_Date_Print"]);
                 txt_Sell_By.Text = myrow["Sell_By_Date"].ToString();
-                checkBox3.Checked = Convert.ToBoolean(myrow["Sell_By_Date_Print"]);
+                checkBox3.Checked = Convert.ToBoolean(myrow["Use_By_Date_Print"]);
                 txt_Use_By.Text = myrow["Use_By_Date"].ToString();
                 CK_Pack_Time.Checked = Convert.ToBoolean(myrow["Packed_By_Time_Print"]);
                 // Linked scales are found by the PLU's main group, not by the PLU itself.

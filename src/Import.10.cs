@@ -83,12 +83,12 @@ namespace Scales_Cloud
             for (int Row_Length = 0; Row_Length < Input.Rows.Count; Row_Length++)
             {
                 string Data_PLU = Input.Rows[Row_Length]["PLU"].ToString();
-                if (Data_PLU == " " | Data_PLU.ToString() == "0") { Input.Rows[Row_Length].Delete(); }
+                if (Data_PLU == " " | Data_PLU.ToString() == "0") { Input.Rows[Row_Length--].Delete(); continue; }
 
                 decimal temp_Unit_Price;
                 string Unit_Price = Input.Rows[Row_Length]["Unit_Price"].ToString();
                 bool Unit_Price_Valid = decimal.TryParse(Unit_Price, out temp_Unit_Price);
-                if (temp_Unit_Price == 0 | temp_Unit_Price.ToString() == " ") { Input.Rows[Row_Length].Delete(); }
+                if (temp_Unit_Price == 0 | temp_Unit_Price.ToString() == " ") { Input.Rows[Row_Length--].Delete(); }
             }
             #endregion
 
@@ -147,8 +147,8 @@ namespace Scales_Cloud
                 // line. Otherwise the second line stays a single space.
                 if (Name1.Length > 25)
                 {
-                    Name2 = Name1.Substring(25, Name1.Length - 26);
-                    Name1 = Name1.Substring(0, 26);
+                    Name2 = Name1.Substring(25);
+                    Name1 = Name1.Substring(0, 25);
                 }
 
                 // ID_Name is the length of the first name line, written as a string.

@@ -563,7 +563,7 @@ namespace Scales_Cloud
 		public void Brarito_1(DataRow Input)
 		{
 			PLU plu = new PLU();
-			int num = plu.PLU_ID_Return(int.Parse(Input["PLU"].ToString()), int.Parse(Input["Main_Group"].ToString()));
+			int num = plu.PLU_ID_Return(int.Parse(Input["Main_Group"].ToString()), int.Parse(Input["PLU"].ToString()));
 			int num2 = plu.Delete_PLU(num);
 			if (num2 != 0)
 			{

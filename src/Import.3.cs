@@ -368,22 +368,22 @@ namespace Scales_Cloud
                 }
                 // Generate the Source Material For the Barcode Table Candidate
                 // SM500
-                string TWS_Data_SM500 = bg.TWS_BIN_SM500_Generator(status1, type, itemqty, unitprice, labelformat1,
+                string TWS_Data_SM500 = bg.SELDAREX_BIN_SM500_Generator(status1, type, itemqty, unitprice, labelformat1,
                     barcodeformat1, UPC, barcode, maingroup1, selldate1, usedate1, label_type.ToString(), packdate1, Scales_Font.Font_SM500_Commodity, Scales_Font.Font_SM500_SP, Scales_Font.Font_SM500_Ingrd, commodity, commodity_spmsg, gs1, commodity_length, ings, spmsg_present); // Generate the Barcode Data as if it was retrieved from the database as it is in string format
                 // SM100
-                string TWS_Data_SM100 = bg.TWS_BIN_SM100_Generator(status1, type, itemqty, unitprice, labelformat1,
+                string TWS_Data_SM100 = bg.SELDAREX_BIN_SM100_Generator(status1, type, itemqty, unitprice, labelformat1,
                     barcodeformat1, UPC, barcode, maingroup1, selldate1, usedate1, label_type.ToString(), packdate1, Scales_Font.Font_SM100_Commodity, Scales_Font.Font_SM100_SP, Scales_Font.Font_SM100_Ingrd, commodity, commodity_spmsg, gs1, commodity_length, ings, spmsg_present); // SM100
                 // SM300
-                string TWS_Data_SM300 = bg.TWS_BIN_SM300_Generator(status1, type, itemqty, unitprice, labelformat1,
+                string TWS_Data_SM300 = bg.SELDAREX_BIN_SM300_Generator(status1, type, itemqty, unitprice, labelformat1,
                     barcodeformat1, UPC, barcode, maingroup1, selldate1, usedate1, label_type.ToString(), packdate1, Scales_Font.Font_SM300_Commodity, Scales_Font.Font_SM300_SP, Scales_Font.Font_SM300_Ingrd, commodity, commodity_spmsg, gs1, commodity_length, ings, spmsg_present); // SM300
                 // SM5500
-                string TWS_Data_SM5500 = bg.TWS_BIN_SM5500_Generator(status1, type, itemqty, unitprice, labelformat1,
+                string TWS_Data_SM5500 = bg.SELDAREX_BIN_SM5500_Generator(status1, type, itemqty, unitprice, labelformat1,
                     barcodeformat1, UPC, barcode, maingroup1, selldate1, usedate1, label_type.ToString(), packdate1, Scales_Font.Font_SM5500_Commodity, Scales_Font.Font_SM5500_SP, Scales_Font.Font_SM5500_Ingrd, commodity, commodity_spmsg, gs1, commodity_length, ings, spmsg_present); // SM5500
                 // DPS
-                string TWS_Data_DPS = bg.TWS_BIN_DPS_Generator(status1, type, itemqty, unitprice, labelformat1,
+                string TWS_Data_DPS = bg.SELDAREX_BIN_DPS_Generator(status1, type, itemqty, unitprice, labelformat1,
                     barcodeformat1, UPC, barcode, maingroup1, selldate1, usedate1, label_type.ToString(), packdate1, Scales_Font.Font_DPS_Commodity, Scales_Font.Font_DPS_SP, Scales_Font.Font_DPS_Ingrd, commodity, commodity_spmsg, gs1, commodity_length, ings, spmsg_present); // DPS
                 // MS
-                string TWS_Data_MS = bg.TWS_BIN_SM_Merged_Generator(status1, type, itemqty, unitprice, labelformat1,
+                string TWS_Data_MS = bg.SELDAREX_BIN_SM_Merged_Generator(status1, type, itemqty, unitprice, labelformat1,
                     barcodeformat1, UPC, barcode, maingroup1, selldate1, usedate1, label_type.ToString(), packdate1, Scales_Font.Font_SM5500_Commodity, Scales_Font.Font_SM5500_SP, Scales_Font.Font_SM5500_Ingrd, commodity, commodity_spmsg, gs1, commodity_length, ings, spmsg_present); // MS
                 // PLU Executioopn
                 int result = p.AddPLU(value, value1, maingroup, type, unitmult, itemtype, commodity, commodity_spmsg, commodity_length, fonttype, ings[0].ToString(),

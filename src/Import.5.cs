@@ -10,7 +10,7 @@ namespace Scales_Cloud
     /// Turns pasted ingredient text into label rows. Split groups the items three to a row, and
     /// Arrange moves starred notes onto rows of their own.
     /// </summary>
-    class Import
+    partial class Import
     {
         /// <summary>
         /// Static, so it holds the item count from the latest call to Ingredients_Split on any

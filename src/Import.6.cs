@@ -6,7 +6,7 @@ namespace Scales_Cloud
     /// Word-wrapping helper that turns one ingredient string into fixed label lines for the scale,
     /// where each line should hold about thirteen characters.
     /// </summary>
-    class Import
+    partial class Import
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Scales_Cloud
     /// Holds two text helpers for product import. Neither method touches any field, so each result
     /// depends only on the argument passed in.
     /// </summary>
-    class Import
+    partial class Import
     {
         /// <summary>
         /// Breaks ingredient text into line groups by word count. Returns a 19-slot array whose

@@ -623,28 +623,28 @@ namespace Scales_Cloud
 
                 // Each scale model gets its own record built from the same fields. Only the three
                 // font arguments differ.
-                string HexBinary15 = BG.TWS_BIN_SM500_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
+                string HexBinary15 = BG.SELDAREX_BIN_SM500_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
                     Labelid_Value, HexBinary7, Flag, Barcode, HexBinary8, HexBinary9, HexBinary11, Use_By_Print_Format2.ToString(), HexBinary12, Scales_Font.Font_SM500_Commodity, Scales_Font.Font_SM500_SP, Scales_Font.Font_SM500_Ingrd,
                     S_Commodity, S_SP_Message, Use_By_Set, Len_Commodity, Ingredients, Summary_Set);
 
-                string HexBinary16 = BG.TWS_BIN_SM100_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
+                string HexBinary16 = BG.SELDAREX_BIN_SM100_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
                     Labelid_Value, HexBinary7, Flag, Barcode, HexBinary8, HexBinary9, HexBinary11, Use_By_Print_Format2.ToString(), HexBinary12, Scales_Font.Font_SM100_Commodity, Scales_Font.Font_SM100_SP, Scales_Font.Font_SM100_Ingrd,
                     S_Commodity, S_SP_Message, Use_By_Set, Len_Commodity, Ingredients, Summary_Set);
 
-                string HexBinary17 = BG.TWS_BIN_SM300_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
+                string HexBinary17 = BG.SELDAREX_BIN_SM300_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
                     Labelid_Value, HexBinary7, Flag, Barcode, HexBinary8, HexBinary9, HexBinary11, Use_By_Print_Format2.ToString(), HexBinary12, Scales_Font.Font_SM300_Commodity, Scales_Font.Font_SM300_SP, Scales_Font.Font_SM300_Ingrd,
                     S_Commodity, S_SP_Message, Use_By_Set, Len_Commodity, Ingredients, Summary_Set);
 
-                string HexBinary18 = BG.TWS_BIN_SM5500_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
+                string HexBinary18 = BG.SELDAREX_BIN_SM5500_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
                     Labelid_Value, HexBinary7, Flag, Barcode, HexBinary8, HexBinary9, HexBinary11, Use_By_Print_Format2.ToString(), HexBinary12, Scales_Font.Font_SM5500_Commodity, Scales_Font.Font_SM5500_SP, Scales_Font.Font_SM5500_Ingrd,
                     S_Commodity, S_SP_Message, Use_By_Set, Len_Commodity, Ingredients, Summary_Set);
 
-                string HexBinary19 = BG.TWS_BIN_DPS_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
+                string HexBinary19 = BG.SELDAREX_BIN_DPS_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
                     Labelid_Value, HexBinary7, Flag, Barcode, HexBinary8, HexBinary9, HexBinary11, Use_By_Print_Format2.ToString(), HexBinary12, Scales_Font.Font_DPS_Commodity, Scales_Font.Font_DPS_SP, Scales_Font.Font_DPS_Ingrd,
                     S_Commodity, S_SP_Message, Use_By_Set, Len_Commodity, Ingredients, Summary_Set);
 
                 // The merged record uses the SM5500 fonts.
-                string HexBinary20 = BG.TWS_BIN_SM_Merged_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
+                string HexBinary20 = BG.SELDAREX_BIN_SM_Merged_Generator(HexBinary3, S_Type_Func, HexBinary13, HexBinary6,
                     Labelid_Value, HexBinary7, Flag, Barcode, HexBinary8, HexBinary9, HexBinary11, Use_By_Print_Format2.ToString(), HexBinary12, Scales_Font.Font_SM5500_Commodity, Scales_Font.Font_SM5500_SP, Scales_Font.Font_SM5500_Ingrd,
                     S_Commodity, S_SP_Message, Use_By_Set, Len_Commodity, Ingredients, Summary_Set);
 

@@ -31,7 +31,7 @@ namespace Scales_Cloud
                 bool IsPLU = int.TryParse(Input.Rows[i]["PLU"].ToString(), out PLU);
                 if (PLU == 0 | PLU.ToString() == " ")
                 {
-                    Input.Rows[i].Delete();
+                    Input.Rows[i--].Delete(); continue;
                 }
 
                 decimal Price;
@@ -41,12 +41,10 @@ namespace Scales_Cloud
                 bool IsPrice = decimal.TryParse(unitPrice, out Price);
                 if (Price == 0.00M | Price.ToString() == " ")
                 {
-                    Input.Rows[i].Delete();
+                    Input.Rows[i--].Delete();
                 }
             }
 
-            // Rows marked Deleted above are still counted in Rows.Count until AcceptChanges is
-            // called.
             for (int i = 0; i < Input.Rows.Count; i++)
             {
                 int PLU_No;
@@ -587,7 +585,7 @@ namespace Scales_Cloud
                 // Here the PLU is compared as text, so only a single space or "0" matches.
                 if (PLU == " " | PLU.ToString() == "0")
                 {
-                    Input.Rows[i].Delete();
+                    Input.Rows[i--].Delete(); continue;
                 }
 
                 decimal Price;
@@ -595,7 +593,7 @@ namespace Scales_Cloud
                 bool IsPrice = decimal.TryParse(unitPrice, out Price);
                 if (Price == 0.00M | Price.ToString() == " ")
                 {
-                    Input.Rows[i].Delete();
+                    Input.Rows[i--].Delete();
                 }
             }
 

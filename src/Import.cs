@@ -18,7 +18,7 @@ namespace Scales_Cloud
     /// Holds import settings and counters in static fields, so every Import instance shares them;
     /// each instance opens its own connection for its queries.
     /// </summary>
-    class Import
+    partial class Import
     {
         SqlConnection Con;
         SqlCommand Command;
@@ -30,7 +30,6 @@ namespace Scales_Cloud
         private static Int32 Ingredeint_Count;
         private static Int32 Special_Message_Brarito;
         private static Int32 Import_Section_ID;
-        public static Int32 Co;
         public static Int32 Duplicated_PLU;
         public Import()
         {
@@ -616,12 +615,12 @@ namespace Scales_Cloud
 
                 // One record is built per scale model, each with that model's fonts. The merged
                 // record reuses the SM5500 fonts.
-                String BIN_String_SM500 = B.TWS_BIN_SM500_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM500_Commodity, Scales_Font.Font_SM500_SP, Scales_Font.Font_SM500_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
-                String BIN_String_SM100 = B.TWS_BIN_SM100_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM100_Commodity, Scales_Font.Font_SM100_SP, Scales_Font.Font_SM100_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
-                String BIN_String_SM300 = B.TWS_BIN_SM300_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM300_Commodity, Scales_Font.Font_SM300_SP, Scales_Font.Font_SM300_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
-                String BIN_String_SM5500 = B.TWS_BIN_SM5500_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM5500_Commodity, Scales_Font.Font_SM5500_SP, Scales_Font.Font_SM5500_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
-                String BIN_String_DPS = B.TWS_BIN_DPS_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_DPS_Commodity, Scales_Font.Font_DPS_SP, Scales_Font.Font_DPS_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
-                String BIN_String_SM_Merged = B.TWS_BIN_SM_Merged_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM5500_Commodity, Scales_Font.Font_SM5500_SP, Scales_Font.Font_SM5500_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
+                String BIN_String_SM500 = B.SELDAREX_BIN_SM500_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM500_Commodity, Scales_Font.Font_SM500_SP, Scales_Font.Font_SM500_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
+                String BIN_String_SM100 = B.SELDAREX_BIN_SM100_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM100_Commodity, Scales_Font.Font_SM100_SP, Scales_Font.Font_SM100_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
+                String BIN_String_SM300 = B.SELDAREX_BIN_SM300_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM300_Commodity, Scales_Font.Font_SM300_SP, Scales_Font.Font_SM300_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
+                String BIN_String_SM5500 = B.SELDAREX_BIN_SM5500_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM5500_Commodity, Scales_Font.Font_SM5500_SP, Scales_Font.Font_SM5500_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
+                String BIN_String_DPS = B.SELDAREX_BIN_DPS_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_DPS_Commodity, Scales_Font.Font_DPS_SP, Scales_Font.Font_DPS_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
+                String BIN_String_SM_Merged = B.SELDAREX_BIN_SM_Merged_Generator(New_PLU_ID, Type, Type_WN, Max_Valuex, lab_fo, Bar_C, Flag, Code_No, Main_Group_id, Sell_By_Date1, Use_By_Date1, Use_By_Date_Print.ToString(), Item_Price_String, Scales_Font.Font_SM5500_Commodity, Scales_Font.Font_SM5500_SP, Scales_Font.Font_SM5500_Ingrd, Commodity, SP_Message, Sold_By, Length, Ingrident_Arr, Maxi_String);
 
                 int RowAffeacted = p.AddPLU(PLU_ID, Max_Value, Main_Group_ID1, Type, Quantity, Symbol, Commodity, SP_Message, Length, Font, Ingrident_Arr[0], Ingrident_Arr[1], Ingrident_Arr[2], Ingrident_Arr[3], Ingrident_Arr[4], Ingrident_Arr[5], Ingrident_Arr[6], Ingrident_Arr[7], Ingrident_Arr[8], Ingrident_Arr[9], Ingrident_Arr[10], Ingrident_Arr[11], Ingrident_Arr[12], Ingrident_Arr[13], Ingrident_Arr[14], Ingrident_Arr[15], Ingrident_Arr[16], Ingrident_Arr[17], Ingrident_Arr[18], Barcode_Format, Flag, Code_No, Prod_No, Label_Format, Freeze_Date, Free_Date_Alarm, Reminder, Reminder_Alarm, Sell_By_Date, Use_By_Print, Use_By_Date_Alarm, Over_Ride, Use_By_Date, Use_By_Date_Print, 0, 0, 0, 0, UserId, Available, Description, EAN, BIN_String_SM100, BIN_String_SM300, BIN_String_SM5500, BIN_String_SM500, BIN_String_DPS, BIN_String_SM_Merged);
 

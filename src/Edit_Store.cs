@@ -1,0 +1,55 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+
+namespace Scales_Cloud
+{
+    /// <summary>
+    /// "Edit Store" on a store's menu: loads the selected store by its name and saves its new name
+    /// and address.
+    /// </summary>
+    public partial class Edit_Store : OfficeForm
+    {
+        public Edit_Store()
+        {
+            InitializeComponent();
+        }
+
+        private void buttonX2_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void Edit_Store_Load(object sender, EventArgs e)
+        {
+            Store db = new Store();
+            DataTable dt = db.QueryStore(MarketTree.Selected_Node);
+            if (dt.Rows.Count != 0)
+            {
+                DataRow row = dt.Rows[0];
+                Store.Store_ID = (int)row[0];
+                Store.store_name = row[1].ToString();
+                txt_Store_Name.Text = Store.store_name;
+                txt_Store_Address.Text = row["Store_Address"].ToString();
+            }
+        }
+
+        private void buttonX1_Click(object sender, EventArgs e)
+        {
+            Store db = new Store();
+            int num = db.EditStore(Store.Store_ID, txt_Store_Name.Text, txt_Store_Address.Text);
+            if (num == 1)
+            {
+                ErrorMessage.OK1 = "Store has been Updated Succefully";
+                OK ok = new OK();
+                ok.Show();
+                Log log1 = new Log();
+                int num2 = log1.AddLog(Users.Userid, "Scales Cloud", "Updated Store Data", DateTime.Now, "Store has been Updated Succefully", txt_Store_Name.Text);
+            }
+            Market_Tree market_Tree = (Market_Tree)Application.OpenForms["Market_Tree"];
+            market_Tree.Market_Tree_Load();
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Scales_Cloud.Tests
+{
+    public class SettingsTests
+    {
+        static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        static void Run(object form, string handler, object args)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, args });
+        }
+
+        [Fact]
+        public void Update_Setting_is_read_back_by_Settings()
+        {
+            TestDb.Reset();
+            Setting st = new Setting();
+            int id = (int)st.Settings().Rows[0]["Settings_ID"];
+
+            Assert.Equal(1, st.Update_Setting(id, "WEIGH", 2, 5, 1, 3, 4, 5, "21", 6, 0, 7, 1, 8, 0, 6, 7, "3D3P", 1));
+
+            DataRow row = st.Settings().Rows[0];
+            Assert.Equal(new object[] { id, "WEIGH", 2, 5, 1, 3, 4, "21", 6, 0 }, new object[] { row[0], row[1], row[2], row[3], row[4], row[5], row[6], row[7], row[8], row[9] });
+            Assert.Equal(new object[] { 7, 1, 8, 0, 5, 6, 7, "3D3P" }, new object[] { row["Pack_Time"], row["Pack_Time_Print"], row["Sell_By_Time"], row["Sell_By_Time_Print"], row["Font_Ingrdeint"], row["Font_DP"], row["Font_DP_Ingrd"], row["MultiSection"] });
+            Assert.Equal("3D3P", st.Query_MultiSection());
+        }
+
+        [Fact]
+        public void Default_Setting_saves_a_changed_value_and_keeps_the_rest()
+        {
+            TestDb.Reset();
+            object[] before = new Setting().Settings().Rows[0].ItemArray;
+            Default_Setting form = new Default_Setting();
+            form.Show();   // runs Default_Setting_Load
+            ((Control)Field(form, "txt_Use_By")).Text = "11";
+            Run(form, "btn_Save_Click", System.EventArgs.Empty);
+            form.Close();
+            Application.OpenForms["OK"]?.Close();
+
+            object[] after = new Setting().Settings().Rows[0].ItemArray;
+            before[3] = 11;
+            Assert.Equal(before, after);
+        }
+
+        [Fact]
+        public void Fonts_saves_a_changed_font()
+        {
+            TestDb.Reset();
+            Fonts form = new Fonts();
+            form.Show();   // runs Fonts_Load
+            ComboBox combo = (ComboBox)Field(form, "cmb_SM300_SP");
+            DataRow before = new Scales_Font().QueryScale_Fonts().Rows[0];
+            int other = combo.SelectedIndex == 0 ? 1 : 0;
+            combo.SelectedIndex = other;
+            int chosen = (int)combo.SelectedValue;
+            Assert.NotEqual(before["SM300_SP"], chosen);
+            Run(form, "btn_Save_Click", null);
+            form.Close();
+
+            DataRow after = new Scales_Font().QueryScale_Fonts().Rows[0];
+            before["SM300_SP"] = chosen;
+            Assert.Equal(before.ItemArray, after.ItemArray);
+        }
+    }
+}
