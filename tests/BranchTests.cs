@@ -13,21 +13,29 @@ namespace Scales_Cloud.Tests
         New_Branch_Form form;
         // Texts of the message boxes shown, each answered with OK.
         List<string> shown = new List<string>();
-        Timer boxes = new Timer { Interval = 100 };
+        Timer boxes;
 
         public BranchTests()
         {
             foreach (Form f in new ArrayList(Application.OpenForms))
                 f.Close();
             TestDb.Reset();
+        }
+
+        // Opens the form and the message-box answerer on the test's own thread: Mono keeps a
+        // window's messages and a timer on the queue of the thread that made them.
+        void Open()
+        {
+            boxes = new Timer { Interval = 100 };
             boxes.Tick += AnswerBox;
+            boxes.Start();
             form = new New_Branch_Form();
             form.Show();
         }
 
         public void Dispose()
         {
-            boxes.Stop();
+            boxes?.Stop();
             foreach (Form f in new ArrayList(Application.OpenForms))
                 f.Close();
         }
@@ -52,13 +60,13 @@ namespace Scales_Cloud.Tests
             Field<TextBox>("txt_branch_name").Text = name;
             Field<TextBox>("txt_branches_tel1").Text = tel1;
             Field<TextBox>("txt_branches_tel2").Text = tel2;
-            boxes.Start();   // on the test's thread, whose queue Mono runs the timer on
             Field<Button>("btn_branches_val").PerformClick();
         }
 
         [Fact]
         public void Added_branches_are_listed_newest_first()
         {
+            Open();
             Add("North", "0111", "");
             Add("South", "0222", "0333");
 
@@ -74,6 +82,7 @@ namespace Scales_Cloud.Tests
         [Fact]
         public void A_branch_without_a_name_is_refused()
         {
+            Open();
             Add("", "0111", "");
 
             Assert.Equal(new[] { "الرجاء إدخال اسم الفرع" }, shown);

@@ -16,7 +16,7 @@ namespace Scales_Cloud.Tests
         Details details;
         // Texts of the message boxes shown, each answered Yes (or OK).
         List<string> shown = new List<string>();
-        Timer boxes = new Timer { Interval = 100 };
+        Timer boxes;
 
         public PluTests()
         {
@@ -26,7 +26,15 @@ namespace Scales_Cloud.Tests
             new Department().AddDept(1, "Food", 1);
             new MainGroup().AddMainGroup(7, "Fruit", "", 1);
             new MainGroup().AddMainGroup(8, "Bakery", "", 1);
+        }
+
+        // Opens the two forms and the message-box answerer on the test's own thread: Mono keeps
+        // a window's messages and a timer on the queue of the thread that made them.
+        void Open()
+        {
+            boxes = new Timer { Interval = 100 };
             boxes.Tick += AnswerBox;
+            boxes.Start();
             market = new Market();
             market.Show();
             details = new Details();
@@ -35,7 +43,7 @@ namespace Scales_Cloud.Tests
 
         public void Dispose()
         {
-            boxes.Stop();
+            boxes?.Stop();
             CloseAll();
         }
 
@@ -45,8 +53,7 @@ namespace Scales_Cloud.Tests
                 f.Close();
         }
 
-        // Answers a modal message box (Mono's MessageBoxForm) and keeps its text. The timer is
-        // started from the test's own thread (in Click): Mono runs a timer on its starter's queue.
+        // Answers a modal message box (Mono's MessageBoxForm) and keeps its text.
         void AnswerBox(object sender, EventArgs e)
         {
             foreach (Form f in new ArrayList(Application.OpenForms))
@@ -54,8 +61,8 @@ namespace Scales_Cloud.Tests
                 {
                     shown.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     foreach (Control c in f.Controls)
-                        if (c is Button b && (b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK))
-                            b.PerformClick();
+                        if (c.Text == "Yes" || c.Text == "OK")
+                            ((Button)c).PerformClick();
                 }
         }
 
@@ -69,9 +76,8 @@ namespace Scales_Cloud.Tests
             return form.Controls.Find(name, true)[0];
         }
 
-        void Click(Details form, string button)
+        static void Click(Details form, string button)
         {
-            boxes.Start();
             Field<BubbleButton>(form, button).OnClick();
         }
 
@@ -109,6 +115,7 @@ namespace Scales_Cloud.Tests
         [Fact]
         public void Saved_PLU_shows_in_Market_with_its_scale_records()
         {
+            Open();
             AddPlu("101", "1234567");
 
             Assert.Empty(shown);
@@ -116,12 +123,18 @@ namespace Scales_Cloud.Tests
             Assert.Equal("101", Grid.Rows[0].Cells["PLU_Code"].Value.ToString());
             DataRow row = new PLU().QueryPLU_Code(101).Rows[0];
             foreach (string column in new[] { "TWS_BIN_SM100", "TWS_BIN_SM300", "TWS_BIN_SM5500", "TWS_BIN_SM500", "TWS_BIN_DPS", "TWS_BIN_SM5500_Merged" })
-                Assert.StartsWith("00000101", row[column].ToString());
+            {
+                // The record opens with the PLU number (the merged one with the group's code
+                // first) and carries the price.
+                Assert.EndsWith("0101", row[column].ToString().Substring(0, 8));
+                Assert.Contains("00001250", row[column].ToString());
+            }
         }
 
         [Fact]
         public void Market_finds_a_PLU_by_each_search_and_Query_lists_all_again()
         {
+            Open();
             AddPlu("101", "1234567");
             AddPlu("102", "7654321");
             TextBox search = Field<TextBox>(market, "txt_Search");
@@ -147,6 +160,7 @@ namespace Scales_Cloud.Tests
         [Fact]
         public void PLU_chosen_in_Market_opens_in_Details_as_saved()
         {
+            Open();
             AddPlu("101", "1234567");
             details.Close();
             details = new Details();
@@ -172,6 +186,7 @@ namespace Scales_Cloud.Tests
         [Fact]
         public void Edit_saves_the_changed_fields_of_the_chosen_PLU()
         {
+            Open();
             AddPlu("101", "1234567");
             Choose(0);
             Box(details, "txt_Commodity").Text = "Red Apples";
@@ -188,6 +203,7 @@ namespace Scales_Cloud.Tests
         [Fact]
         public void Delete_removes_the_chosen_PLU_after_Yes()
         {
+            Open();
             AddPlu("101", "1234567");
             AddPlu("102", "7654321");
             Choose(0);
@@ -202,6 +218,7 @@ namespace Scales_Cloud.Tests
         [Fact]
         public void Delete_all_empties_the_list()
         {
+            Open();
             AddPlu("101", "1234567");
             AddPlu("102", "7654321");
 
@@ -214,6 +231,7 @@ namespace Scales_Cloud.Tests
         [Fact]
         public void Save_without_item_code_is_refused()
         {
+            Open();
             AddPlu("101", "");
 
             ErrorProvider errors = Field<ErrorProvider>(details, "errorProvider1");
