@@ -36,6 +36,7 @@ namespace Scales_Cloud
             Upload new_upload = new Upload();
 
             DGV_Stat.DataSource = new_upload.Upload_State();
+            DGV_Stat.AutoResizeColumns(); // Mono sizes AllCells columns only to their headers at binding
 
             DGV_Status.ClearSelection();
         }

@@ -41,10 +41,15 @@ public class FtpServer
         {
             while (true)
             {
-                using (TcpClient client = _listener.AcceptTcpClient())
+                TcpClient client = _listener.AcceptTcpClient();
+                new Thread(() =>
                 {
-                    Session(client);
-                }
+                    // A client that goes away without QUIT ends its session.
+                    try { Session(client); }
+                    catch (IOException) { }
+                    catch (SocketException) { }
+                    finally { client.Close(); }
+                }) { IsBackground = true }.Start();
             }
         }
         catch (SocketException) { }      // the listener was stopped
