@@ -805,7 +805,7 @@ namespace Scales_Cloud
             PerformLayout();
         }
 
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Brand;
+        protected DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Brand;
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX6;
@@ -814,20 +814,20 @@ namespace Scales_Cloud
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX3;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX7;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX8;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Main_Group;
+        protected DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Main_Group;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX9;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX12;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX10;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX14;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Model;
+        protected DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Model;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private DevComponents.Editors.IpAddressInput ipAddressInput1;
-        private System.Windows.Forms.CheckBox checkBox1;
+        protected DevComponents.Editors.IpAddressInput ipAddressInput1;
+        protected System.Windows.Forms.CheckBox checkBox1;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX2;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Linked1;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Linked1;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX1;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Scale_Name;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Preset;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Scale_Name;
+        protected DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Preset;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX11;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX13;
         private DevComponents.Editors.ComboItem comboItem1;
@@ -837,19 +837,19 @@ namespace Scales_Cloud
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX15;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX16;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX17;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Linked2;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Linked3;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Linked2;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Linked3;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX20;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX21;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX22;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Linked4;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Linked5;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Linked6;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Linked4;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Linked5;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Linked6;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX26;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX27;
         private DevComponents.DotNetBar.Controls.TextBoxX textBoxX28;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Linked7;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Linked8;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Linked9;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Linked7;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Linked8;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Linked9;
     }
 }

@@ -12,7 +12,7 @@ namespace Scales_Cloud
             InitializeComponent();
         }
 
-        private void Add_Scale_Load(object sender, EventArgs e)
+        protected virtual void Add_Scale_Load(object sender, EventArgs e)
         {
             MainGroup db2 = new MainGroup();
             Format db = new Format();
@@ -59,7 +59,7 @@ namespace Scales_Cloud
             this.Close();
         }
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        protected virtual void buttonX1_Click(object sender, EventArgs e)
         {
             Scale db = new Scale();
             DataTable dt = new DataTable();

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 
 namespace Scales_Cloud
 {
@@ -9,36 +8,18 @@ namespace Scales_Cloud
     /// "Edit Scale" on a scale's menu: the Add Scale screen filled from the selected scale's
     /// record, saving through Scale.EditScale.
     /// </summary>
-    public partial class Edit_Scale : OfficeForm
+    public class Edit_Scale : Add_Scale
     {
         int Image_index;
 
         public Edit_Scale()
         {
-            InitializeComponent();
+            Text = "Edit Scale";
         }
 
-        private void Edit_Scale_Load(object sender, EventArgs e)
+        protected override void Add_Scale_Load(object sender, EventArgs e)
         {
-            MainGroup db2 = new MainGroup();
-            Format db = new Format();
-            DataTable dt2 = db2.QueryMainGroup();
-            Preset_Key db3 = new Preset_Key();
-            cmb_Main_Group.DisplayMember = "Main_Group_Name";
-            cmb_Main_Group.ValueMember = "Main_Group_ID";
-            cmb_Main_Group.DataSource = dt2;
-            DataTable dt4 = db.QueryScaleBrand();
-            cmb_Brand.DisplayMember = "Scale_Brand_Name";
-            cmb_Brand.ValueMember = "Scale_Brand_ID";
-            cmb_Brand.DataSource = dt4;
-            DataTable dt5 = db.QueryScaleModel();
-            cmb_Model.DisplayMember = "Scale_Model_Name";
-            cmb_Model.ValueMember = "Scale_Model_ID";
-            cmb_Model.DataSource = dt5;
-            DataTable dt6 = db3.QueryPreset();
-            cmb_Preset.DisplayMember = "Preset_Name";
-            cmb_Preset.ValueMember = "Preset_ID";
-            cmb_Preset.DataSource = dt6;
+            base.Add_Scale_Load(sender, e);
             Scale db4 = new Scale();
             DataTable dt7 = db4.QueryScale_Record(MarketTree.Selected_Node);
             if (dt7.Rows.Count != 0)
@@ -68,12 +49,7 @@ namespace Scales_Cloud
             }
         }
 
-        private void buttonX2_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void buttonX1_Click(object sender, EventArgs e)
+        protected override void buttonX1_Click(object sender, EventArgs e)
         {
             Scale db = new Scale();
             int num = db.EditScale(Scales_Cloud.Scale.Scale_ID, txt_Scale_Name.Text, ipAddressInput1.Text, txt_Linked1.Text, txt_Linked2.Text,
