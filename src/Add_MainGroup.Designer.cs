@@ -148,13 +148,13 @@ namespace Scales_Cloud
         }
 
         private System.Windows.Forms.Label label1;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Department;
+        protected DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Department;
         private System.Windows.Forms.Label label2;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Main_Group_Code;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Main_Group_Code;
         private System.Windows.Forms.Label label3;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Main_Group_Name;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Main_Group_Name;
         private System.Windows.Forms.Label label4;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Main_Group_Description;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Main_Group_Description;
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
     }

@@ -21,7 +21,7 @@ namespace Scales_Cloud
             this.Close();
         }
 
-        private void Add_MainGroup_Load(object sender, EventArgs e)
+        protected virtual void Add_MainGroup_Load(object sender, EventArgs e)
         {
             Department db = new Department();
             DataTable dt = db.QueryDepartment();
@@ -38,7 +38,7 @@ namespace Scales_Cloud
             }
         }
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        protected virtual void buttonX1_Click(object sender, EventArgs e)
         {
             MainGroup db = new MainGroup();
             DataTable dt = db.QueryMainGroup(txt_Main_Group_Name.Text);

@@ -103,9 +103,9 @@ namespace Scales_Cloud
         }
 
         private System.Windows.Forms.Label label1;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Store_Name;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Store_Name;
         private System.Windows.Forms.Label label2;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_Store_Address;
+        protected DevComponents.DotNetBar.Controls.TextBoxX txt_Store_Address;
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
     }

@@ -20,7 +20,7 @@ namespace Scales_Cloud
             this.Close();
         }
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        protected virtual void buttonX1_Click(object sender, EventArgs e)
         {
             Store db = new Store();
             DataTable dt = db.QueryStore(txt_Store_Name.Text);

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 
 namespace Scales_Cloud
 {
@@ -9,25 +8,16 @@ namespace Scales_Cloud
     /// "Edit Main Group" on a main group's menu: loads the selected main group by its name and
     /// saves its code, name, description and department.
     /// </summary>
-    public partial class Edit_MainGroup : OfficeForm
+    public class Edit_MainGroup : Add_MainGroup
     {
         public Edit_MainGroup()
         {
-            InitializeComponent();
+            Text = "Edit Main Group";
         }
 
-        private void buttonX2_Click(object sender, EventArgs e)
+        protected override void Add_MainGroup_Load(object sender, EventArgs e)
         {
-            this.Close();
-        }
-
-        private void Edit_MainGroup_Load(object sender, EventArgs e)
-        {
-            Department db = new Department();
-            DataTable dt = db.QueryDepartment();
-            cmb_Department.DisplayMember = "Dept_Name";
-            cmb_Department.ValueMember = "Dept_ID";
-            cmb_Department.DataSource = dt;
+            base.Add_MainGroup_Load(sender, e);
             MainGroup db1 = new MainGroup();
             DataTable dt1 = db1.QueryMainGroup(MarketTree.Selected_Node);
             if (dt1.Rows.Count != 0)
@@ -45,7 +35,7 @@ namespace Scales_Cloud
             }
         }
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        protected override void buttonX1_Click(object sender, EventArgs e)
         {
             MainGroup db = new MainGroup();
             int num = 0;

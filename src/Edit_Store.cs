@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 
 namespace Scales_Cloud
 {
@@ -9,16 +8,12 @@ namespace Scales_Cloud
     /// "Edit Store" on a store's menu: loads the selected store by its name and saves its new name
     /// and address.
     /// </summary>
-    public partial class Edit_Store : OfficeForm
+    public class Edit_Store : Add_Store
     {
         public Edit_Store()
         {
-            InitializeComponent();
-        }
-
-        private void buttonX2_Click(object sender, EventArgs e)
-        {
-            this.Close();
+            Text = "Edit Store";
+            Load += Edit_Store_Load;
         }
 
         private void Edit_Store_Load(object sender, EventArgs e)
@@ -35,7 +30,7 @@ namespace Scales_Cloud
             }
         }
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        protected override void buttonX1_Click(object sender, EventArgs e)
         {
             Store db = new Store();
             int num = db.EditStore(Store.Store_ID, txt_Store_Name.Text, txt_Store_Address.Text);
