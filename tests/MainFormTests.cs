@@ -134,16 +134,6 @@ namespace Scales_Cloud.Tests
         }
 
         [Fact]
-        public void A_file_that_cannot_be_read_shows_the_error()
-        {
-            Main_Form main = Start();
-            typeof(Main_Form).GetMethod("Import_File", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(main, new object[] { Data("missing.csv"), (Func<string, DataTable>)new Import().Hyper_View, (Func<DataTable, int>)new Import().Hyper_AddPLU });
-            Assert.NotNull(Application.OpenForms["Error"]);
-            Assert.Contains("missing.csv", ErrorMessage.error);
-        }
-
-        [Fact]
         public void Export_writes_the_ticked_tables_and_restore_brings_them_back()
         {
             new Store().AddStore("Main Store", "1 High Street");

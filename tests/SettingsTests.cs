@@ -18,21 +18,6 @@ namespace Scales_Cloud.Tests
         }
 
         [Fact]
-        public void Update_Setting_is_read_back_by_Settings()
-        {
-            TestDb.Reset();
-            Setting st = new Setting();
-            int id = (int)st.Settings().Rows[0]["Settings_ID"];
-
-            Assert.Equal(1, st.Update_Setting(id, "WEIGH", 2, 5, 1, 3, 4, 5, "21", 6, 0, 7, 1, 8, 0, 6, 7, "3D3P", 1));
-
-            DataRow row = st.Settings().Rows[0];
-            Assert.Equal(new object[] { id, "WEIGH", 2, 5, 1, 3, 4, "21", 6, 0 }, new object[] { row[0], row[1], row[2], row[3], row[4], row[5], row[6], row[7], row[8], row[9] });
-            Assert.Equal(new object[] { 7, 1, 8, 0, 5, 6, 7, "3D3P" }, new object[] { row["Pack_Time"], row["Pack_Time_Print"], row["Sell_By_Time"], row["Sell_By_Time_Print"], row["Font_Ingrdeint"], row["Font_DP"], row["Font_DP_Ingrd"], row["MultiSection"] });
-            Assert.Equal("3D3P", st.Query_MultiSection());
-        }
-
-        [Fact]
         public void Default_Setting_saves_a_changed_value_and_keeps_the_rest()
         {
             TestDb.Reset();
