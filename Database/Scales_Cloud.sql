@@ -500,3 +500,14 @@ INSERT INTO Licence (Licence_ID, Licence_Key) VALUES
 
 INSERT INTO Users (User_Name, Password, Authority, Notes) VALUES
   ('Admin', 'admin', 'Admin', 'Default administrator');
+
+-- The imports file a PLU whose main group is unknown under main group 997 (code 1), so it has a
+-- store and a department of its own.
+INSERT INTO Store (Store_ID, Store_Name, Store_Address) VALUES
+  (1, 'Unused', '');
+
+INSERT INTO Department (Dept_ID, Dept_Code, Dept_Name, Store_ID_FK) VALUES
+  (1, 1, 'Unused', 1);
+
+INSERT INTO Main_Group (Main_Group_ID, Main_Group_Code, Main_Group_Name, Main_Group_Description, Dept_ID_FK) VALUES
+  (997, 1, 'Unused main group 997', '', 1);

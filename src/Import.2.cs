@@ -557,13 +557,14 @@ namespace Scales_Cloud
 		}
 
 		/// <summary>
-		/// Deletes one PLU found from a Brarito row. The shared counter goes up only when the
-		/// delete reports a nonzero result.
+		/// Deletes one PLU found from a Brarito row, its main group looked up by the sheet's code.
+		/// The shared counter goes up only when the delete reports a nonzero result.
 		/// </summary>
 		public void Brarito_1(DataRow Input)
 		{
 			PLU plu = new PLU();
-			int num = plu.PLU_ID_Return(int.Parse(Input["Main_Group"].ToString()), int.Parse(Input["PLU"].ToString()));
+			int main_group_id = int.Parse(new MainGroup().QueryMainGroup_ID(int.Parse(Input["Main_Group"].ToString())).Rows[0][0].ToString());
+			int num = plu.PLU_ID_Return(main_group_id, int.Parse(Input["PLU"].ToString()));
 			int num2 = plu.Delete_PLU(num);
 			if (num2 != 0)
 			{

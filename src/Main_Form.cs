@@ -56,7 +56,7 @@ namespace Scales_Cloud
         private void bralabexToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Import import = new Import();
-            Import_PLUs(import.Bralabex_Input, import.Bralabex_AddPLU);
+            Import_PLUs(import.Bralabex_Input, import.Bralabex_AddPLU, Duplicated);
         }
 
         private void fijutsoToolStripMenuItem_Click(object sender, EventArgs e)
@@ -68,7 +68,7 @@ namespace Scales_Cloud
         private void fijutsoFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Import import = new Import();
-            Import_PLUs(import.Fijutso_File_View, import.Fijutso_File_AddPLU);
+            Import_PLUs(import.Fijutso_File_View, import.Fijutso_File_AddPLU, Duplicated);
         }
 
         private void hyperToolStripMenuItem_Click(object sender, EventArgs e)
@@ -98,13 +98,14 @@ namespace Scales_Cloud
         private void gourmetFoodToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Import import = new Import();
-            Import_PLUs(import.Gourmet_View_Food, import.Gourmet_AddPLU_Food);
+            Import_PLUs(import.Gourmet_View_Food, import.Gourmet_AddPLU_Food, Duplicated);
         }
 
         private void braritoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Import import = new Import();
-            Import_PLUs(import.Brarito_Input_File, Brarito_AddPLU);
+            Import_PLUs(import.Brarito_Input_File, Brarito_AddPLU,
+                () => Duplicated() + ", Deleted: " + Import.Deleted_Count1 + ", Ingredients: " + Import.Ingredeint_Count1);
         }
 
         private void rennezaToolStripMenuItem_Click(object sender, EventArgs e)
@@ -116,44 +117,55 @@ namespace Scales_Cloud
         private void excelToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Import import = new Import();
-            Import_PLUs(import.Excel_File, import.Excel_AddPLU);
+            Import_PLUs(import.Excel_File, import.Excel_AddPLU, Duplicated);
         }
 
         private void seldenixToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Import import = new Import();
-            Import_PLUs(import.Seldenix_File, import.Seldenix_AddPLU);
+            Import_PLUs(import.Seldenix_File, import.Seldenix_AddPLU, Duplicated);
+        }
+
+        /// <summary>
+        /// The PLUs an import replaced, for the formats whose writer counts them.
+        /// </summary>
+        private static string Duplicated()
+        {
+            return ", Duplicated: " + Import.Duplicated_PLU;
         }
 
         /// <summary>
         /// Asks for the customer's file, starting at the import path in the settings, then imports it.
+        /// counts gives the figures the format's writer keeps, beside the rows read.
         /// </summary>
-        private void Import_PLUs(Func<string, DataTable> reader, Func<DataTable, int> writer)
+        private void Import_PLUs(Func<string, DataTable> reader, Func<DataTable, int> writer, Func<string> counts = null)
         {
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Title = "Import PLUs";
             dialog.FileName = new Import().Query_File_Path();
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                Import_File(dialog.FileName, reader, writer);
+                Import_File(dialog.FileName, reader, writer, counts);
             }
         }
 
         /// <summary>
-        /// Reads the file, writes its PLUs, reloads the PLU list and tells the counts the import kept.
+        /// Reads the file, writes its PLUs, reloads the PLU list and tells the rows read and the counts
+        /// the format's writer keeps.
         /// </summary>
-        private void Import_File(string file, Func<string, DataTable> reader, Func<DataTable, int> writer)
+        private void Import_File(string file, Func<string, DataTable> reader, Func<DataTable, int> writer, Func<string> counts)
         {
             try
             {
-                Import.Imported_Count1 = 0;
+                Import.Duplicated_PLU = 0;
                 Import.Deleted_Count1 = 0;
                 Import.Ingredeint_Count1 = 0;
-                writer(reader(file));
+                DataTable rows = reader(file);
+                int read = rows.Rows.Count;
+                writer(rows);
                 Market market = (Market)Application.OpenForms["Market"];
                 market.LoadGrid();
-                ErrorMessage.OK1 = "PLUs imported. Imported: " + Import.Imported_Count1 + ", Duplicated: " + Import.Duplicated_PLU
-                    + ", Deleted: " + Import.Deleted_Count1 + ", Ingredients: " + Import.Ingredeint_Count1;
+                ErrorMessage.OK1 = "PLUs imported. Rows read: " + read + (counts == null ? "" : counts());
                 new OK().Show();
             }
             catch (Exception ex)
@@ -171,6 +183,10 @@ namespace Scales_Cloud
         {
             Import import = new Import();
             DataTable add = input.Clone();
+            // The sheet's "2" rows carry no message or ingredients: those come in the "8" rows.
+            add.Columns.Add("SP_Message");
+            for (int i = 1; i <= 19; i++)
+                add.Columns.Add("INGR" + i.ToString("00"));
             foreach (DataRow row in input.Rows)
             {
                 if (row["Process_Code"].ToString() == "1")

@@ -1,8 +1,9 @@
 // Stand-in for Microsoft.Office.Interop.Excel (Excel automation: a host program, not served).
 // Only the members the four spreadsheet readers of Import call (Application, Workbooks.Open,
 // Workbook/_Workbook, Sheets, _Worksheet, UsedRange, Range, Cells, Rows, Columns, Count, Value).
-// The workbook is read through ExcelDataReader. These objects are not COM objects, so
-// Marshal.ReleaseComObject refuses them.
+// The workbook is read through ExcelDataReader. These objects are not COM objects, which the
+// framework's Marshal.ReleaseComObject refuses: the Marshal below, compiled into the program
+// (the compiler prefers it, as with stubs/SqlClient.cs), stands in for it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -189,6 +190,19 @@ namespace Microsoft.Office.Interop.Excel
                         values.SetValue(sheet.Cell(top + r, left + c), r + 1, c + 1);
                 return values;
             }
+        }
+    }
+}
+
+namespace System.Runtime.InteropServices
+{
+    // Stand-in for the framework's Marshal, with only the member the program calls. The stand-in's
+    // Excel objects hold no COM reference, so there is nothing to release.
+    public static class Marshal
+    {
+        public static int ReleaseComObject(object o)
+        {
+            return 0;
         }
     }
 }

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Scales_Cloud.Tests
@@ -25,18 +24,18 @@ namespace Scales_Cloud.Tests
             CloseAll();
         }
 
-        static void CloseAll()
+        internal static void CloseAll()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
         }
 
-        static string Data(string name, [CallerFilePath] string source = "")
+        internal static string Data(string name, [CallerFilePath] string source = "")
         {
             return Path.Combine(Path.GetDirectoryName(source), "data", "import", name);
         }
 
-        static Main_Form Start()
+        internal static Main_Form Start()
         {
             Main_Form main = new Main_Form();
             main.Show();
@@ -49,7 +48,7 @@ namespace Scales_Cloud.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        static ToolStripMenuItem Item(Main_Form main, string text)
+        internal static ToolStripMenuItem Item(Main_Form main, string text)
         {
             foreach (ToolStripMenuItem top in Field<MenuStrip>(main, "menuStrip1").Items)
                 foreach (ToolStripMenuItem item in top.DropDownItems)
@@ -60,7 +59,7 @@ namespace Scales_Cloud.Tests
 
         // Runs the action while a timer clicks the named button of the first modal window that opens
         // (a file dialog), as a user would.
-        static void Answering(string button, Action action)
+        internal static void Answering(string button, Action action)
         {
             Timer t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
@@ -86,7 +85,7 @@ namespace Scales_Cloud.Tests
             }
         }
 
-        static int Grid_Rows()
+        internal static int Grid_Rows()
         {
             Market market = (Market)Application.OpenForms["Market"];
             return Field<DataGridView>(market, "dgv_PLU").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
@@ -111,37 +110,14 @@ namespace Scales_Cloud.Tests
         }
 
         [Fact]
-        public void An_import_menu_item_imports_the_file_the_user_chooses_and_tells_the_counts()
-        {
-            new Store().AddStore("Main Store", "1 High Street");
-            new Department().AddDept(1, "Food", 1);
-            new MainGroup().AddMainGroup(5, "Deli", "", 1);
-            // The file dialog starts at the import path kept in the settings; the user takes it.
-            Main_Form main = Start();
-            using (SqliteConnection con = new SqliteConnection("Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Scales_Cloud.db")))
-            {
-                SqliteCommand command = new SqliteCommand("update Import_Setting set Import_Path=@Path", con);
-                command.Parameters.AddWithValue("@Path", Data("hyper.csv"));
-                con.Open();
-                command.ExecuteNonQuery();
-            }
-            Answering("Open", () => Item(main, "Hyper (CSV)").PerformClick());
-
-            Assert.Equal(2, Grid_Rows());
-            Assert.Single(new PLU().QueryPLU_Code(131).Rows);
-            Assert.NotNull(Application.OpenForms["OK"]);
-            Assert.StartsWith("PLUs imported.", ErrorMessage.OK1);
-        }
-
-        [Fact]
         public void Export_writes_the_ticked_tables_and_restore_brings_them_back()
         {
             new Store().AddStore("Main Store", "1 High Street");
-            new Department().AddDept(1, "Old", 1);
-            new Department().DelDepartment(1);   // a gap: Food gets id 2
-            new Department().AddDept(1, "Food", 1);
-            new MainGroup().AddMainGroup(5, "Deli", "", 2);
-            new Scale().AddScale("Deli 1", "127.0.0.1", "", "", "", "", "", "", "", "", "", 1, 1, 1, 1, 0, 0);
+            new Department().AddDept(1, "Old", 2);
+            new Department().DelDepartment(2);   // a gap: Food gets id 3
+            new Department().AddDept(1, "Food", 2);
+            new MainGroup().AddMainGroup(5, "Deli", "", 3);
+            new Scale().AddScale("Deli 1", "127.0.0.1", "", "", "", "", "", "", "", "", "", 1, 1, 998, 1, 0, 0);
             Import import = new Import();
             import.Hyper_AddPLU(import.Hyper_View(Data("hyper.csv")));
             Start();
@@ -167,12 +143,12 @@ namespace Scales_Cloud.Tests
             Field<TextBox>(screen, "txt_EXPath").Text = Path.Combine(folder, "Backup_Store.CSV");
             Answering("Cancel", () => Field<BubbleButton>(screen, "btn_Restore").OnClick());
 
-            Assert.Equal("Main Store", new Store().QueryStore_Name(1));
+            Assert.Equal("Main Store", new Store().QueryStore_Name(2));
             Assert.Single(new Scale().QueryScale().Rows);
             Assert.Equal(2, new PLU().QueryPLU().Rows.Count);
             TreeView tree = Application.OpenForms["Market_Tree"].Controls.OfType<TreeView>().Single();
-            Assert.Equal("Main Store", tree.Nodes[0].Text);
-            Assert.Equal("Deli", tree.Nodes[0].Nodes[0].Nodes[0].Text);
+            Assert.Equal("Main Store", tree.Nodes[1].Text);
+            Assert.Equal("Deli", tree.Nodes[1].Nodes[0].Nodes[0].Text);
             Assert.Equal(2, Grid_Rows());
         }
 

@@ -23,9 +23,15 @@ namespace Scales_Cloud.Tests
             CloseAll();
             TestDb.Reset();
             new Store().AddStore("Main Store", "Street 1");
-            new Department().AddDept(1, "Food", 1);
-            new MainGroup().AddMainGroup(7, "Fruit", "", 1);
-            new MainGroup().AddMainGroup(8, "Bakery", "", 1);
+            new Department().AddDept(1, "Food", 2);
+            new MainGroup().AddMainGroup(7, "Fruit", "", 2);
+            new MainGroup().AddMainGroup(8, "Bakery", "", 2);
+        }
+
+        // The id of the main group with this code.
+        static int Group(int code)
+        {
+            return (int)new MainGroup().QueryMainGroup_ID(code).Rows[0][0];
         }
 
         // Opens the two forms and the message-box answerer on the test's own thread: Mono keeps
@@ -93,10 +99,10 @@ namespace Scales_Cloud.Tests
                 .Invoke(Grid, new object[] { new DataGridViewCellEventArgs(1, row) });
         }
 
-        // Fills Details with a PLU of the second main group and presses Save.
+        // Fills Details with a PLU of the main group Bakery and presses Save.
         void AddPlu(string code, string item)
         {
-            Field<ComboBox>(details, "cmb_Main_Group").SelectedValue = 2;
+            Field<ComboBox>(details, "cmb_Main_Group").SelectedValue = Group(8);
             Box(details, "txt_Plu_Number").Text = code;
             Box(details, "txt_Item_Code").Text = item;
             Box(details, "txt_Unit_Price").Text = "12.5";
@@ -150,7 +156,7 @@ namespace Scales_Cloud.Tests
             search.Text = "Apple";
             Field<Button>(market, "btn_Commodity").PerformClick();
             Assert.Equal(2, Grid.Rows.Count);
-            Field<ComboBox>(market, "cmb_Main_Group").SelectedValue = 1;
+            Field<ComboBox>(market, "cmb_Main_Group").SelectedValue = Group(7);
             Field<Button>(market, "btn_Main_Group").PerformClick();
             Assert.Equal(0, Grid.Rows.Count);
             Click(details, "btn_Query");
@@ -173,7 +179,7 @@ namespace Scales_Cloud.Tests
             Assert.Equal(12.50m, decimal.Parse(Box(details, "txt_Unit_Price").Text));
             Assert.Equal("Green Apples", Box(details, "txt_Commodity").Text);
             Assert.Equal("Keep cool", Box(details, "txt_Message").Text);
-            Assert.Equal(2, Field<ComboBox>(details, "cmb_Main_Group").SelectedValue);
+            Assert.Equal(Group(8), Field<ComboBox>(details, "cmb_Main_Group").SelectedValue);
             for (int i = 1; i <= 14; i++)
                 Assert.Equal("Part " + i, Box(details, "txt_Ingrd" + i).Text);
             Assert.Equal("1", Box(details, "txt_Pack_Date").Text);
