@@ -84,7 +84,6 @@ namespace Scales_Cloud
             Command.Parameters.AddWithValue("@Linked9", Linked9 ?? "");
 
             DataTable dt = new DataTable();
-            Command.CommandText = "Select TWS_BIN from PLU WHERE Main_Group_ID_FK =@Main_Group_Code";
             // These checks are separate ifs, so when Model contains more than one key, the last
             // match wins. Order matters if new keys are added.
             if (Model.Contains("SM100") == true)

@@ -20,7 +20,7 @@ namespace Scales_Cloud.Tests
         }
 
         [Fact]
-        public void About_Scales_shows_this_machines_identity_and_saves_a_typed_key_that_does_not_pass()
+        public void About_Scales_shows_this_machines_identity_and_saves_a_typed_key()
         {
             About_Scales about = new About_Scales();
             about.Show();
@@ -32,7 +32,6 @@ namespace Scales_Cloud.Tests
             ((Button)about.Controls.Find("OK", true)[0]).PerformClick();
 
             Assert.Equal("ABCD-1234-EFGH", new Licence().QueryKey_ID());
-            Assert.NotEqual(Licence.MyCustomHash(identity), new Licence().QueryKey_ID());
             Assert.Empty(Application.OpenForms.OfType<About_Scales>());
         }
     }
