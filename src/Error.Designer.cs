@@ -17,27 +17,37 @@ namespace Scales_Cloud
         {
             components = new System.ComponentModel.Container();
             timer1 = new System.Windows.Forms.Timer(components);
-            lbl_Message = new System.Windows.Forms.Label();
-            btn_OK = new System.Windows.Forms.Button();
+            lbl_Message = new DevComponents.DotNetBar.Controls.TextBoxX();
+            btn_OK = new DevComponents.DotNetBar.ButtonX();
             SuspendLayout();
             // 
             // lbl_Message
             // 
-            lbl_Message.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            lbl_Message.BackColor = System.Drawing.Color.FromArgb(207, 221, 238);
+            lbl_Message.Border.Class = "TextBoxBorder";
+            lbl_Message.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            lbl_Message.Font = new System.Drawing.Font("Tahoma", 9F);
+            lbl_Message.ForeColor = System.Drawing.Color.RoyalBlue;
             lbl_Message.Location = new System.Drawing.Point(12, 12);
+            lbl_Message.Multiline = true;
             lbl_Message.Name = "lbl_Message";
+            lbl_Message.ReadOnly = true;
             lbl_Message.Size = new System.Drawing.Size(336, 70);
             lbl_Message.TabIndex = 0;
-            lbl_Message.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lbl_Message.TabStop = false;
+            lbl_Message.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // btn_OK
             // 
-            btn_OK.Location = new System.Drawing.Point(142, 90);
+            btn_OK.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            btn_OK.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            btn_OK.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            btn_OK.Location = new System.Drawing.Point(142, 92);
             btn_OK.Name = "btn_OK";
-            btn_OK.Size = new System.Drawing.Size(75, 26);
+            btn_OK.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(4);
+            btn_OK.Size = new System.Drawing.Size(75, 23);
             btn_OK.TabIndex = 1;
             btn_OK.Text = "OK";
-            btn_OK.UseVisualStyleBackColor = true;
             btn_OK.Click += new System.EventHandler(btn_OK_Click);
             // 
             // timer1
@@ -47,12 +57,12 @@ namespace Scales_Cloud
             // Error
             // 
             AcceptButton = btn_OK;
-            AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(360, 128);
             Controls.Add(btn_OK);
             Controls.Add(lbl_Message);
-            FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            DoubleBuffered = true;
+            EnableGlass = false;
+            FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             MaximizeBox = false;
             MinimizeBox = false;
             Name = "Error";
@@ -64,8 +74,8 @@ namespace Scales_Cloud
             ResumeLayout(false);
         }
 
-        private System.Windows.Forms.Label lbl_Message;
-        private System.Windows.Forms.Button btn_OK;
+        private DevComponents.DotNetBar.Controls.TextBoxX lbl_Message;
+        private DevComponents.DotNetBar.ButtonX btn_OK;
         private System.Windows.Forms.Timer timer1;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 
 namespace Scales_Cloud
 {
@@ -8,7 +9,7 @@ namespace Scales_Cloud
     /// seconds: its callers set 9, 6 and 3 (Import_Export.cs, Upload.cs), which as milliseconds
     /// would close it before it could be read.
     /// </summary>
-    public partial class Error : Form
+    public partial class Error : OfficeForm
     {
         public Error()
         {

@@ -4,14 +4,14 @@ namespace Scales_Cloud
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txt_Search;
-        private System.Windows.Forms.Button btn_Item_Code;
-        private System.Windows.Forms.Button btn_PLU_Code;
-        private System.Windows.Forms.Button btn_Commodity;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox cmb_Main_Group;
-        private System.Windows.Forms.Button btn_Main_Group;
+        private DevComponents.DotNetBar.Controls.TextBoxX label1;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_Search;
+        private DevComponents.DotNetBar.ButtonX btn_Item_Code;
+        private DevComponents.DotNetBar.ButtonX btn_PLU_Code;
+        private DevComponents.DotNetBar.ButtonX btn_Commodity;
+        private DevComponents.DotNetBar.Controls.TextBoxX label2;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_Main_Group;
+        private DevComponents.DotNetBar.ButtonX btn_Main_Group;
         private System.Windows.Forms.DataGridView dgv_PLU;
 
         protected override void Dispose(bool disposing)
@@ -26,14 +26,14 @@ namespace Scales_Cloud
         private void InitializeComponent()
         {
             this.panel1 = new System.Windows.Forms.Panel();
-            this.label1 = new System.Windows.Forms.Label();
-            this.txt_Search = new System.Windows.Forms.TextBox();
-            this.btn_Item_Code = new System.Windows.Forms.Button();
-            this.btn_PLU_Code = new System.Windows.Forms.Button();
-            this.btn_Commodity = new System.Windows.Forms.Button();
-            this.label2 = new System.Windows.Forms.Label();
-            this.cmb_Main_Group = new System.Windows.Forms.ComboBox();
-            this.btn_Main_Group = new System.Windows.Forms.Button();
+            this.label1 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txt_Search = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.btn_Item_Code = new DevComponents.DotNetBar.ButtonX();
+            this.btn_PLU_Code = new DevComponents.DotNetBar.ButtonX();
+            this.btn_Commodity = new DevComponents.DotNetBar.ButtonX();
+            this.label2 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.cmb_Main_Group = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.btn_Main_Group = new DevComponents.DotNetBar.ButtonX();
             this.dgv_PLU = new System.Windows.Forms.DataGridView();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_PLU)).BeginInit();
@@ -58,81 +58,113 @@ namespace Scales_Cloud
             // 
             // label1
             // 
-            this.label1.AutoSize = true;
+            this.label1.BackColor = System.Drawing.Color.SteelBlue;
+            this.label1.Border.Class = "TextBoxBorder";
+            this.label1.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.label1.Font = new System.Drawing.Font("Tahoma", 9F);
             this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(8, 11);
+            this.label1.Location = new System.Drawing.Point(8, 7);
+            this.label1.Multiline = true;
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(41, 13);
+            this.label1.Size = new System.Drawing.Size(70, 22);
             this.label1.TabIndex = 0;
+            this.label1.TabStop = false;
             this.label1.Text = "Search";
+            this.label1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // txt_Search
             // 
-            this.txt_Search.Location = new System.Drawing.Point(60, 8);
+            this.txt_Search.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.txt_Search.Border.Class = "TextBoxBorder";
+            this.txt_Search.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txt_Search.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txt_Search.ForeColor = System.Drawing.SystemColors.HotTrack;
+            this.txt_Search.Location = new System.Drawing.Point(82, 7);
             this.txt_Search.Name = "txt_Search";
-            this.txt_Search.Size = new System.Drawing.Size(160, 20);
+            this.txt_Search.Size = new System.Drawing.Size(160, 22);
             this.txt_Search.TabIndex = 1;
+            this.txt_Search.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // btn_Item_Code
             // 
-            this.btn_Item_Code.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.btn_Item_Code.Location = new System.Drawing.Point(228, 6);
+            this.btn_Item_Code.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btn_Item_Code.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.btn_Item_Code.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.btn_Item_Code.Location = new System.Drawing.Point(250, 7);
             this.btn_Item_Code.Name = "btn_Item_Code";
-            this.btn_Item_Code.Size = new System.Drawing.Size(80, 24);
+            this.btn_Item_Code.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(4);
+            this.btn_Item_Code.Size = new System.Drawing.Size(80, 23);
             this.btn_Item_Code.TabIndex = 2;
             this.btn_Item_Code.Text = "Item Code";
-            this.btn_Item_Code.UseVisualStyleBackColor = false;
             this.btn_Item_Code.Click += new System.EventHandler(this.btn_Item_Code_Click);
             // 
             // btn_PLU_Code
             // 
-            this.btn_PLU_Code.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.btn_PLU_Code.Location = new System.Drawing.Point(314, 6);
+            this.btn_PLU_Code.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btn_PLU_Code.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.btn_PLU_Code.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.btn_PLU_Code.Location = new System.Drawing.Point(336, 7);
             this.btn_PLU_Code.Name = "btn_PLU_Code";
-            this.btn_PLU_Code.Size = new System.Drawing.Size(80, 24);
+            this.btn_PLU_Code.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(4);
+            this.btn_PLU_Code.Size = new System.Drawing.Size(80, 23);
             this.btn_PLU_Code.TabIndex = 3;
             this.btn_PLU_Code.Text = "PLU Code";
-            this.btn_PLU_Code.UseVisualStyleBackColor = false;
             this.btn_PLU_Code.Click += new System.EventHandler(this.btn_PLU_Code_Click);
             // 
             // btn_Commodity
             // 
-            this.btn_Commodity.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.btn_Commodity.Location = new System.Drawing.Point(400, 6);
+            this.btn_Commodity.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btn_Commodity.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.btn_Commodity.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.btn_Commodity.Location = new System.Drawing.Point(422, 7);
             this.btn_Commodity.Name = "btn_Commodity";
-            this.btn_Commodity.Size = new System.Drawing.Size(80, 24);
+            this.btn_Commodity.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(4);
+            this.btn_Commodity.Size = new System.Drawing.Size(80, 23);
             this.btn_Commodity.TabIndex = 4;
             this.btn_Commodity.Text = "Commodity";
-            this.btn_Commodity.UseVisualStyleBackColor = false;
             this.btn_Commodity.Click += new System.EventHandler(this.btn_Commodity_Click);
             // 
             // label2
             // 
-            this.label2.AutoSize = true;
+            this.label2.BackColor = System.Drawing.Color.SteelBlue;
+            this.label2.Border.Class = "TextBoxBorder";
+            this.label2.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.label2.Font = new System.Drawing.Font("Tahoma", 9F);
             this.label2.ForeColor = System.Drawing.Color.White;
-            this.label2.Location = new System.Drawing.Point(500, 11);
+            this.label2.Location = new System.Drawing.Point(514, 7);
+            this.label2.Multiline = true;
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(64, 13);
+            this.label2.Size = new System.Drawing.Size(90, 22);
             this.label2.TabIndex = 5;
+            this.label2.TabStop = false;
             this.label2.Text = "Main Group";
+            this.label2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // cmb_Main_Group
             // 
+            this.cmb_Main_Group.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cmb_Main_Group.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmb_Main_Group.Location = new System.Drawing.Point(572, 7);
+            this.cmb_Main_Group.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmb_Main_Group.ForeColor = System.Drawing.SystemColors.HotTrack;
+            this.cmb_Main_Group.FormattingEnabled = true;
+            this.cmb_Main_Group.ItemHeight = 16;
+            this.cmb_Main_Group.Location = new System.Drawing.Point(608, 7);
             this.cmb_Main_Group.Name = "cmb_Main_Group";
-            this.cmb_Main_Group.Size = new System.Drawing.Size(160, 21);
+            this.cmb_Main_Group.Size = new System.Drawing.Size(160, 22);
+            this.cmb_Main_Group.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cmb_Main_Group.TabIndex = 6;
             // 
             // btn_Main_Group
             // 
-            this.btn_Main_Group.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.btn_Main_Group.Location = new System.Drawing.Point(738, 6);
+            this.btn_Main_Group.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btn_Main_Group.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.btn_Main_Group.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.btn_Main_Group.Location = new System.Drawing.Point(774, 7);
             this.btn_Main_Group.Name = "btn_Main_Group";
-            this.btn_Main_Group.Size = new System.Drawing.Size(80, 24);
+            this.btn_Main_Group.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(4);
+            this.btn_Main_Group.Size = new System.Drawing.Size(80, 23);
             this.btn_Main_Group.TabIndex = 7;
             this.btn_Main_Group.Text = "Main Group";
-            this.btn_Main_Group.UseVisualStyleBackColor = false;
             this.btn_Main_Group.Click += new System.EventHandler(this.btn_Main_Group_Click);
             // 
             // dgv_PLU

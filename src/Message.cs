@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 
 namespace Scales_Cloud
 {
@@ -7,7 +8,7 @@ namespace Scales_Cloud
     /// Shows the text in ErrorMessage.error and closes itself after ErrorMessage.Interval1
     /// milliseconds: its callers (Import.cs) set 2500.
     /// </summary>
-    public partial class Message : Form
+    public partial class Message : OfficeForm
     {
         public Message()
         {

@@ -1,12 +1,13 @@
 using System;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 
 namespace Scales_Cloud
 {
     /// <summary>
     /// Confirms a finished action with the text in ErrorMessage.OK1.
     /// </summary>
-    public partial class OK : Form
+    public partial class OK : OfficeForm
     {
         public OK()
         {
