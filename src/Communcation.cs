@@ -28,6 +28,7 @@ namespace Scales_Cloud
             dt.Columns.Add(Upload_Column);
             Upload_Column.SetOrdinal(0);
             dgv_Scales.DataSource = dt;
+            dgv_Scales.AutoResizeColumns(); // Mono sizes AllCells columns only to their headers at binding
         }
 
         private void btn_Network_Click(object sender, EventArgs e)
@@ -37,6 +38,7 @@ namespace Scales_Cloud
                 row["Status"] = Network.PingScale(row["Scale_IP"].ToString());
                 row["Network Details"] = Network.NetworkMessage;
             }
+            dgv_Scales.AutoResizeColumns();
         }
 
         private void btn_Upload_Click(object sender, EventArgs e)
