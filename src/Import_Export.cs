@@ -289,9 +289,9 @@ namespace Scales_Cloud
             using (SqlConnection dbConnection = new SqlConnection(Connection.ConString))
             {
                 dbConnection.Open();
-                // The bulk copy uses the default options, so it writes its rows in one call to
-                // WriteToServer on this connection.
-                using (SqlBulkCopy s = new SqlBulkCopy(dbConnection))
+                // KeepIdentity writes the exported ids as they are, so the restored rows keep
+                // the links between the tables; the rows go in one call to WriteToServer.
+                using (SqlBulkCopy s = new SqlBulkCopy(dbConnection, SqlBulkCopyOptions.KeepIdentity, null))
                 {
                     s.DestinationTableName = DestTable;
 

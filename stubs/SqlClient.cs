@@ -370,15 +370,17 @@ namespace System.Data.SqlClient
     }
 
     // Rows go in by the column mappings, in one transaction. As SqlBulkCopy does without
-    // KeepIdentity, a mapped identity column is left to the table to number; strings going into
-    // date columns are converted as SQL Server converts them.
+    // KeepIdentity, a mapped identity column is left to the table to number (with it, the values
+    // are kept); strings going into date columns are converted as SQL Server converts them.
     public sealed class SqlBulkCopy : IDisposable
     {
         readonly SqlConnection connection;
+        readonly bool keepIdentity;
 
-        public SqlBulkCopy(SqlConnection connection)
+        public SqlBulkCopy(SqlConnection connection, SqlBulkCopyOptions copyOptions, SqlTransaction externalTransaction)
         {
             this.connection = connection;
+            keepIdentity = (copyOptions & SqlBulkCopyOptions.KeepIdentity) != 0;
             ColumnMappings = new SqlBulkCopyColumnMappingCollection();
         }
 
@@ -403,7 +405,7 @@ namespace System.Data.SqlClient
             }
             List<string[]> mappings = new List<string[]>();
             foreach (string[] map in ColumnMappings.List)
-                if (!string.Equals(map[1], identity, StringComparison.OrdinalIgnoreCase))
+                if (keepIdentity || !string.Equals(map[1], identity, StringComparison.OrdinalIgnoreCase))
                     mappings.Add(map);
             StringBuilder names = new StringBuilder();
             StringBuilder values = new StringBuilder();

@@ -147,8 +147,10 @@ namespace Scales_Cloud.Tests
         public void Export_writes_the_ticked_tables_and_restore_brings_them_back()
         {
             new Store().AddStore("Main Store", "1 High Street");
+            new Department().AddDept(1, "Old", 1);
+            new Department().DelDepartment(1);   // a gap: Food gets id 2
             new Department().AddDept(1, "Food", 1);
-            new MainGroup().AddMainGroup(5, "Deli", "", 1);
+            new MainGroup().AddMainGroup(5, "Deli", "", 2);
             new Scale().AddScale("Deli 1", "127.0.0.1", "", "", "", "", "", "", "", "", "", 1, 1, 1, 1, 0, 0);
             Import import = new Import();
             import.Hyper_AddPLU(import.Hyper_View(Data("hyper.csv")));
@@ -180,6 +182,7 @@ namespace Scales_Cloud.Tests
             Assert.Equal(2, new PLU().QueryPLU().Rows.Count);
             TreeView tree = Application.OpenForms["Market_Tree"].Controls.OfType<TreeView>().Single();
             Assert.Equal("Main Store", tree.Nodes[0].Text);
+            Assert.Equal("Deli", tree.Nodes[0].Nodes[0].Nodes[0].Text);
             Assert.Equal(2, Grid_Rows());
         }
 
