@@ -59,6 +59,7 @@ namespace Scales_Cloud
                 this.Close();
                 Market_Tree form2 = (Market_Tree)Application.OpenForms["Market_Tree"];
                 form2.Market_Tree_Load();
+                form2.PLU_Lists_Load();
                 Log db2 = new Log();
                 int i = db2.AddLog(Users.Userid, "Scales Cloud", "Added New Department", DateTime.Now, "Department has been Added Succefully", txt_Dept_Name.Text);
             }

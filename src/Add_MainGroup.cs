@@ -61,6 +61,7 @@ namespace Scales_Cloud
                 this.Close();
                 Market_Tree form2 = (Market_Tree)Application.OpenForms["Market_Tree"];
                 form2.Market_Tree_Load();
+                form2.PLU_Lists_Load();
                 Log db2 = new Log();
                 int i = db2.AddLog(Users.Userid, "Scales Cloud", "Added New Main Group", DateTime.Now, "Main Group has been Added Succefully", txt_Main_Group_Name.Text);
             }

@@ -154,16 +154,14 @@ namespace Scales_Cloud
         }
 
         /// <summary>
-        /// Combo boxes are bound here before the default settings are applied below, because
-        /// SelectedValue only finds a match once the DataSource is set.
+        /// Fills the store, department and main group lists; the tree calls it again after it
+        /// changes one of them.
         /// </summary>
-        private void Details_Load(object sender, EventArgs e)
+        public void Lists_Load()
         {
             Store Store_Details = new Store();
             Department Department_Details = new Department();
             MainGroup MainGroup_Details = new MainGroup();
-            Format Format_Details = new Format();
-            Setting Setting_Details = new Setting();
             DataTable TbStore = Store_Details.QueryStore();
             cmb_Store.DisplayMember = "Store_Name";
             cmb_Store.ValueMember = "Store_ID";
@@ -178,7 +176,17 @@ namespace Scales_Cloud
             cmb_Main_Group.DisplayMember = "Main_Group_Name";
             cmb_Main_Group.ValueMember = "Main_Group_ID";
             cmb_Main_Group.DataSource = TbMainGroup;
+        }
 
+        /// <summary>
+        /// Combo boxes are bound here before the default settings are applied below, because
+        /// SelectedValue only finds a match once the DataSource is set.
+        /// </summary>
+        private void Details_Load(object sender, EventArgs e)
+        {
+            Lists_Load();
+            Format Format_Details = new Format();
+            Setting Setting_Details = new Setting();
             DataTable TbLabelFormat = Format_Details.QueryLabelFormat();
             cmb_Label_Format.DisplayMember = "Label_Format_Name";
             cmb_Label_Format.ValueMember = "Label_Format_ID";

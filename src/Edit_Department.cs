@@ -86,6 +86,7 @@ namespace Scales_Cloud
 			// Market_Tree must be open.
 			Market_Tree market_Tree = (Market_Tree)Application.OpenForms["Market_Tree"];
 			market_Tree.Market_Tree_Load();
+			market_Tree.PLU_Lists_Load();
 			this.Close();
 		}
 

@@ -18,11 +18,19 @@ namespace Scales_Cloud
 
         private void Market_Load(object sender, EventArgs e)
         {
+            Lists_Load();
+            LoadGrid();
+        }
+
+        /// <summary>
+        /// Fills the main group list; the tree calls it again after it changes a main group.
+        /// </summary>
+        public void Lists_Load()
+        {
             MainGroup MainGroup_Market = new MainGroup();
             cmb_Main_Group.DisplayMember = "Main_Group_Name";
             cmb_Main_Group.ValueMember = "Main_Group_ID";
             cmb_Main_Group.DataSource = MainGroup_Market.QueryMainGroup();
-            LoadGrid();
         }
 
         /// <summary>

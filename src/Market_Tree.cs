@@ -131,6 +131,16 @@ namespace Scales_Cloud
             }
         }
 
+        /// <summary>
+        /// After a store, department or main group changes, the open PLU list and editor reload
+        /// their lists of them.
+        /// </summary>
+        public void PLU_Lists_Load()
+        {
+            (Application.OpenForms["Details"] as Details)?.Lists_Load();
+            (Application.OpenForms["Market"] as Market)?.Lists_Load();
+        }
+
         private void renameToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Add_Store Str = new Add_Store();
@@ -211,6 +221,7 @@ namespace Scales_Cloud
                 // break this lookup.
                 Market_Tree Mark = (Market_Tree)Application.OpenForms["Market_Tree"];
                 Mark.Market_Tree_Load();
+                Mark.PLU_Lists_Load();
             }
         }
         /// <summary>
@@ -238,6 +249,7 @@ namespace Scales_Cloud
                 ok.Show();
                 Market_Tree Mark = (Market_Tree)Application.OpenForms["Market_Tree"];
                 Mark.Market_Tree_Load();
+                Mark.PLU_Lists_Load();
             }
         }
 
@@ -285,6 +297,7 @@ namespace Scales_Cloud
                 ok.Show();
                 Market_Tree Mark = (Market_Tree)Application.OpenForms["Market_Tree"];
                 Mark.Market_Tree_Load();
+                Mark.PLU_Lists_Load();
             }
         }
 
