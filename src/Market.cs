@@ -63,6 +63,9 @@ namespace Scales_Cloud
 
         private void btn_Main_Group_Click(object sender, EventArgs e)
         {
+            // With no main group in the list there is nothing to search by.
+            if (cmb_Main_Group.SelectedValue == null)
+                return;
             PLU PLU_Market = new PLU();
             dgv_PLU.DataSource = PLU_Market.QueryPLU_Grid_Section((int)cmb_Main_Group.SelectedValue);
         }
