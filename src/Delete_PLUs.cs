@@ -9,12 +9,13 @@ namespace Scales_Cloud
 {
     /// <summary>
     /// "Delete PLUs" on a scale's menu: lists the PLUs of the selected scale's main group; the
-    /// ticked ones are written as delete files by Import.Delete_PLUs, and the lines of the batch
-    /// it writes are run through the transfer tool.
+    /// ticked ones are written as delete files by Import.Delete_PLUs, and the line of the batch
+    /// it writes for this scale is run through the transfer tool.
     /// </summary>
     public partial class Delete_PLUs : OfficeForm
     {
         DataTable PLUs;
+        string IP;
 
         public Delete_PLUs()
         {
@@ -33,7 +34,8 @@ namespace Scales_Cloud
             txt_Scale_Name.Text = MarketTree.Selected_Node;
             if (dt.Rows.Count != 0)
             {
-                // Column 14 is the scale's Main_Group_ID_FK.
+                // Column 14 is the scale's Main_Group_ID_FK, column 2 its IP.
+                IP = dt.Rows[0][2].ToString();
                 PLU.Query_Grid1 = 1;
                 PLU db1 = new PLU();
                 PLUs = db1.QueryPLU_Grid_Section((int)dt.Rows[0][14]);
@@ -78,9 +80,12 @@ namespace Scales_Cloud
 
             // Each batch line is "<program> <arguments>"; the program sits beside this one and
             // reads the files written above from the current directory. Exit code 0 means done.
+            // The batch has a line for every scale; only the one ending in this scale's IP runs.
             string Failed = "";
             foreach (string line in File.ReadAllLines("Delete_PLUs.BAT"))
             {
+                if (line.Substring(line.LastIndexOf(' ') + 1) != IP)
+                    continue;
                 int space = line.IndexOf(' ');
                 ProcessStartInfo info = new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, line.Substring(0, space) + ".exe"), line.Substring(space + 1));
                 info.UseShellExecute = false;
