@@ -77,7 +77,7 @@ namespace Scales_Cloud
                     DataRow roww = store.Rows[0];
 
                     this.txt_Setting_ID.Text = roww[0].ToString();
-                    this.cmb_Type.SelectedText = roww["Type"].ToString();
+                    this.cmb_Type.Text = roww["Type"].ToString();
                     this.cmb_Barcode_Format.SelectedValue = roww["Barcode_Format"];
                     this.txt_Use_By.Text = roww["Use_By_Date"].ToString();
                     // A print flag of "1" ticks its box, any other value clears it.
@@ -119,7 +119,7 @@ namespace Scales_Cloud
                 DataRow roww = store.Rows[0];
 
                 this.txt_Setting_ID.Text = roww[0].ToString();
-                this.cmb_Type.SelectedText = roww["Type"].ToString();
+                this.cmb_Type.Text = roww["Type"].ToString();
                 this.cmb_Barcode_Format.SelectedValue = roww["Barcode_Format"];
                 this.txt_Use_By.Text = roww["Use_By_Date"].ToString();
                 this.Check_Use_By.Checked = roww["Use_By_Date_Print"].ToString() == "1";

@@ -50,6 +50,24 @@ namespace Scales_Cloud.Tests
         }
 
         [Fact]
+        public void Default_Setting_saved_after_Query_keeps_the_Type()
+        {
+            TestDb.Reset();
+            object type = new Setting().Settings().Rows[0]["Type"];
+            Default_Setting form = new Default_Setting();
+            form.Show();
+            foreach (string button in new[] { "btn_Query", "btn_Save" })
+            {
+                ((Button)Field(form, button)).Focus();   // a click takes the focus from the Type
+                ((Button)Field(form, button)).PerformClick();
+            }
+            form.Close();
+            Application.OpenForms["OK"]?.Close();
+
+            Assert.Equal(type, new Setting().Settings().Rows[0]["Type"]);
+        }
+
+        [Fact]
         public void Fonts_saves_a_changed_font()
         {
             TestDb.Reset();
