@@ -23,8 +23,8 @@ namespace Scales_Cloud
         /// </summary>
         public static string SM_300Code;
         /// <summary>
-        /// Holds the last result of Get_Encoding_SM100. When the word count matches no branch, the
-        /// method returns this field unchanged, so a caller can get the previous name's code.
+        /// Holds the last result of Get_Encoding_SM100. Text with no words sets it empty; with more
+        /// than eight words the method returns it unchanged, so a caller gets the previous code.
         /// </summary>
         public static string SM_100Code;
         /// <summary>
@@ -48,8 +48,8 @@ namespace Scales_Cloud
         /// Encodes a name for the SM100 family in these steps: turn underscores into " - ", reverse
         /// the text, take UTF-16LE hex, split on spaces, map each character to one byte, give each
         /// word special first and last bytes, then rejoin the words with "20". Only one to eight
-        /// words are handled. Zero words, or more than eight, leave SM_100Code as it was, which is
-        /// null if it was never set.
+        /// words are handled. Zero words give an empty code; more than eight leave SM_100Code as it
+        /// was, which is null if it was never set.
         /// </summary>
         public string Get_Encoding_SM100(string index)
         {
@@ -95,6 +95,10 @@ namespace Scales_Cloud
             // This is the number of non-empty words. Each value from 1 to 8 has its own branch
             // below, and the branches differ in small details.
             int count = result.Count();
+            if (count == 0)
+            {
+                SM_100Code = "";
+            }
             if (count == 1)
             {
                 // result[0] is the last word of the name as typed, because of the reversal above.
@@ -543,7 +547,7 @@ namespace Scales_Cloud
                 SM_100Code = index1;
             }
 
-            // For counts outside 1 to 8, this returns whatever an earlier call left in SM_100Code.
+            // For more than eight words, this returns whatever an earlier call left in SM_100Code.
             return SM_100Code;
         }
 

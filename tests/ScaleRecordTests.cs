@@ -40,5 +40,14 @@ namespace Scales_Cloud.Tests
             // The text is reversed before encoding, so "189" is written 9, 8, 1.
             Assert.Equal("393831", new CharEncoding().Get_Encoding_SM100("189"));
         }
+
+        [Fact]
+        public void SM100_message_of_a_blank_text_carries_nothing_of_the_text_before()
+        {
+            BIN_Generator generator = new BIN_Generator();
+            generator.Message_Code_Generator_SM100("APPLE", "05");
+            // Font, length 1, no encoded words, terminator.
+            Assert.Equal("05010C", generator.Message_Code_Generator_SM100(" ", "05"));
+        }
     }
 }
