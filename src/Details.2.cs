@@ -64,7 +64,11 @@ namespace Scales_Cloud
                     // A failed parse leaves the value at 0, so a non-numeric PLU number is saved
                     // as 0. The generators still receive the raw text.
                     int.TryParse(txt_Plu_Number.Text, out Plu_Number);
-                    decimal.TryParse(txt_Unit_Price.Text, out Unit_Price);
+                    if (!decimal.TryParse(txt_Unit_Price.Text, out Unit_Price))
+                    {
+                        errorProvider1.SetError(txt_Unit_Price, "You Must Enter a Valid Unit Price");
+                        return;
+                    }
                     int.TryParse(txt_Pack_Date.Text, out Pack_Date);
                     int.TryParse(txt_Sell_By.Text, out Sell_By);
                     int Use_By;
@@ -168,7 +172,8 @@ obj_Generator.SELDAREX_BIN_SM_Merged_Generator(txt_Plu_Number.Text, Weight_Setti
                     // The Market form's grid is reloaded after success or failure, so the product
                     // list reflects the attempt.
                     Market Market = (Market)Application.OpenForms["Market"];
-                    Market.LoadGrid();
+                    if (Market != null)
+                        Market.LoadGrid();
                 }
             }
             catch (Exception Ex)
