@@ -78,10 +78,14 @@ namespace Scales_Cloud
                     int Offset = 0;
                     int Cloud_Flag = 0;
                     int Pack_Day_Offset;
-                    // A failed parse leaves 0, so non-numeric PLU, price or day boxes are saved as
-                    // 0 without an error.
+                    // A failed parse leaves 0, so non-numeric PLU or day boxes are saved as 0
+                    // without an error.
                     int.TryParse(txt_Plu_Number.Text, out Plu);
-                    decimal.TryParse(txt_Unit_Price.Text, out Unit_Price);
+                    if (!decimal.TryParse(txt_Unit_Price.Text, out Unit_Price))
+                    {
+                        errorProvider1.SetError(txt_Unit_Price, "You Must Enter a Valid Unit Price");
+                        return;
+                    }
                     int.TryParse(txt_Pack_Date.Text, out Pack_Date_Offset);
                     int.TryParse(txt_Sell_By.Text, out Sell_By_Offset);
                     // The use-by box feeds Pack_Day_Offset.
@@ -239,11 +243,11 @@ namespace Scales_Cloud
                     if (i != 0)
                     {
                         Text = ("PLU Details " + PLU.Plu_Code.ToString() + " Deleted Succefully");
-                        // Application.OpenForms returns null when Market is not open, so the
-                        // refresh throws into the catch. The log line below then never runs, even
-                        // though the row is already gone.
+                        // Application.OpenForms returns null when Market is not open; the refresh
+                        // is then skipped.
                         Market mrk = (Market)Application.OpenForms["Market"];
-                        mrk.LoadGrid();
+                        if (mrk != null)
+                            mrk.LoadGrid();
                         Log LogAdd = new Log();
                         int LogResult = LogAdd.AddLog(Users.Userid, "Scales Cloud", "PLU Delete", DateTime.Now, Text, Text);
                     }
@@ -293,7 +297,8 @@ namespace Scales_Cloud
                         // if the refresh throws.
                         int LogResult = LogAdd.AddLog(Users.Userid, "Scales Cloud", "Delete All PLUs", DateTime.Now, Text, Text);
                         Market mrk = (Market)Application.OpenForms["Market"];
-                        mrk.LoadGrid();
+                        if (mrk != null)
+                            mrk.LoadGrid();
                     }
                     else
                     {

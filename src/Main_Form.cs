@@ -164,7 +164,8 @@ namespace Scales_Cloud
                 int read = rows.Rows.Count;
                 writer(rows);
                 Market market = (Market)Application.OpenForms["Market"];
-                market.LoadGrid();
+                if (market != null)
+                    market.LoadGrid();
                 ErrorMessage.OK1 = "PLUs imported. Rows read: " + read + (counts == null ? "" : counts());
                 new OK().Show();
             }

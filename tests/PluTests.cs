@@ -222,6 +222,20 @@ namespace Scales_Cloud.Tests
         }
 
         [Fact]
+        public void Delete_with_the_list_closed_shows_no_error()
+        {
+            Open();
+            AddPlu("101", "1234567");
+            Choose(0);
+            market.Close();
+
+            Click(details, "btn_Delete");
+
+            Assert.Equal(new[] { "Are You Sure You want to Delete PLU Number 101" }, shown);
+            Assert.Equal("0", new PLU().PLU_Count());
+        }
+
+        [Fact]
         public void Delete_all_empties_the_list()
         {
             Open();
