@@ -274,7 +274,7 @@ namespace Scales_Cloud
             if (dt.Rows.Count != 0)
             {
                 DataRow myrow = dt.Rows[0];
-                cmb_Store.SelectedItem = myrow["Store_Name"].ToString();
+                cmb_Store.SelectedIndex = cmb_Store.FindStringExact(myrow["Store_Name"].ToString());
                 cmb_Department.SelectedValue = myrow["Dept_ID_FK"];
                 cmb_Main_Group.SelectedValue = myrow["Main_Group_ID_FK"];
                 txt_Plu_Number.Text = myrow["PLU_Code"].ToString();

@@ -175,6 +175,7 @@ namespace Scales_Cloud.Tests
             Choose(0);
 
             Assert.Equal("101", Box(details, "txt_Plu_Number").Text);
+            Assert.Equal("Main Store", Field<ComboBox>(details, "cmb_Store").Text);
             Assert.Equal("1234567", Box(details, "txt_Item_Code").Text);
             Assert.Equal(12.50m, decimal.Parse(Box(details, "txt_Unit_Price").Text));
             Assert.Equal("Green Apples", Box(details, "txt_Commodity").Text);
