@@ -50,7 +50,12 @@ namespace Scales_Cloud
             else
             {
                 int num = 0;
-                int.TryParse(txt_Dept_Code.Text, out num);
+                if (!int.TryParse(txt_Dept_Code.Text, out num))
+                {
+                    ErrorMessage.error = "Department code must be a whole number.";
+                    new Error().Show();
+                    return;
+                }
                 Department db1 = new Department();
                 db1.AddDept(num, txt_Dept_Name.Text, (int)cmb_Store.SelectedValue);
                 ErrorMessage.OK1 = "Department has been Added Succefully";

@@ -69,8 +69,13 @@ namespace Scales_Cloud
 		{
 			Department department1 = new Department();
 			int num = 0;
-			// A code that is not a whole number leaves num at 0, so 0 is saved as the code.
-			int.TryParse(txt_Dept_Code.Text, out num);
+			// A code that is not a whole number is rejected and nothing is saved.
+			if (!int.TryParse(txt_Dept_Code.Text, out num))
+			{
+				ErrorMessage.error = "Department code must be a whole number.";
+				new Error().Show();
+				return;
+			}
 			// Dept_ID is the static value set on Load; when Load found no row it keeps its earlier
 			// value.
 			int num2 = department1.EditDept(Department.Dept_ID, num, txt_Dept_Name.Text, (int)cmb_Store.SelectedValue);

@@ -39,7 +39,12 @@ namespace Scales_Cloud
         {
             MainGroup db = new MainGroup();
             int num = 0;
-            int.TryParse(txt_Main_Group_Code.Text, out num);
+            if (!int.TryParse(txt_Main_Group_Code.Text, out num))
+            {
+                ErrorMessage.error = "Main group code must be a whole number.";
+                new Error().Show();
+                return;
+            }
             int num2 = db.EditMainGroup(MainGroup.Main_Group_id1, num, txt_Main_Group_Name.Text, txt_Main_Group_Description.Text, (int)cmb_Department.SelectedValue);
             if (num2 == 1)
             {
