@@ -223,6 +223,17 @@ public class FtpClient
     {
         string response = _controlReader.ReadLine();
         Console.WriteLine("<< " + response);
+        // A multi-line reply starts with "xyz-" and ends with a line starting "xyz ".
+        if (response != null && response.Length >= 4 && response[3] == '-')
+        {
+            string endPrefix = response.Substring(0, 3) + " ";
+            string line = response;
+            while (line != null && !line.StartsWith(endPrefix))
+            {
+                line = _controlReader.ReadLine();
+                Console.WriteLine("<< " + line);
+            }
+        }
         return response;
     }
 
