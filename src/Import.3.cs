@@ -41,10 +41,10 @@ namespace Scales_Cloud
                     PLU p = new PLU(); // Create an instance of the PLU class
                     //
                     int PLU_Code = int.Parse(Data.Rows[j]["PLU"].ToString()); // Get the PLU from the file
-                    // Rows[0] below throws if the sheet's main group is not in the database. There
-                    // is no fallback here, unlike in Brarito_2_ADD.
+                    // A sheet main group that is not in the database falls back to 997, where
+                    // Brarito_2_ADD filed the PLU.
                     DataTable dquery = mg.QueryMainGroup_ID(int.Parse(Data.Rows[j]["Main_Group"].ToString())); // Query the Main group with Internal database ID
-                    int MainGroup_ID = int.Parse(dquery.Rows[0][0].ToString()); // Get the main group database ID from the file
+                    int MainGroup_ID = dquery.Rows.Count != 0 ? int.Parse(dquery.Rows[0][0].ToString()) : 997; // Get the main group database ID from the file
                     int Main_Group_Code = int.Parse(mg.QueryMainGroup_Code(MainGroup_ID)); // Get the main group code from the database
                     // The PLU is looked up by main group database ID and PLU code together, so the
                     // same code in another group is a different product.
@@ -147,13 +147,17 @@ namespace Scales_Cloud
                                 break;
                             }
                         }
+                        // Pass over any remaining ingredient lines of this run beyond the limit
+                        while (j < Data.Rows.Count && Data.Rows[j]["Process_Code"].ToString() == "8")
+                        {
+                            j++;
+                        }
                         // Splitting runs before arranging, and both return the array that is saved
                         // and encoded below.
                         Ingreds = Ingredients_Split(Ingreds);
                         Ingreds = Ingredients_Arrange(Ingreds);
-                        // Compared with a single space rather than empty text, so an empty
-                        // SP_Message still takes this branch.
-                        if (SP_Message != " ") // Is there a special message
+                        // Empty or blank SP_Message text counts as no message.
+                        if (SP_Message.Trim() != "") // Is there a special message
                         {
                             // With a message present, status2 comes from the message variant and
                             // the tare field is set to 01.
