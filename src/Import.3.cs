@@ -331,9 +331,10 @@ namespace Scales_Cloud
                 string status1 = string.Format("{0,8:00000000}", value);
                 string status = bg.Status1_Func(type, spare1);
                 string status2 = string.Format("{0,6:000000}", bg.Status2_Func(status));
-                // The price text is used as it stands, without removing a decimal point, so it
-                // must already be a whole number or int.Parse throws.
-                string unitprice = string.Format("{0,8:00000000}", int.Parse(Input.Rows[i]["Unit_Price"].ToString().Trim(' ', '%')));
+                // The price text is used as it stands, without removing a decimal point. A value
+                // that fails to parse becomes 0, as with value1 above.
+                decimal.TryParse(Input.Rows[i]["Unit_Price"].ToString().Trim(' ', '%'), out decimal Label_Price);
+                string unitprice = string.Format("{0,8:00000000}", Label_Price);
                 string labelformat1 = string.Format("{0:X2}", labelformat);
                 string barcodeformat1 = string.Format("{0,2:00}", barcodeformat);
                 string maingroup1 = string.Format("{0,4:0000}", maingroup);

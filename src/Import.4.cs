@@ -756,9 +756,10 @@ namespace Scales_Cloud
                 string Status1 = BG.Status1_Func(PLUType, Switch_Use_By_Day);
                 string CMB_Quantity = String.Format("{0,6:000000}", BG.Status2_Ingrd_Func(Status1));
                 // The label price is the raw sheet value with '%' and spaces trimmed, zero padded
-                // to 8 digits: "1250" gives "00001250". A non-integer value here throws and stops
-                // the rest of the import, unlike the TryParse above.
-                string CMB_Item_Weight = String.Format("{0,8:00000000}",int.Parse(Input.Rows[i]["Unit_Price"].ToString().Trim('%',' ')));
+                // to 8 digits: "1250" gives "00001250". A value that fails to parse becomes 0, as
+                // with the TryParse above.
+                decimal.TryParse(Input.Rows[i]["Unit_Price"].ToString().Trim('%',' '), out decimal Label_Price);
+                string CMB_Item_Weight = String.Format("{0,8:00000000}", Label_Price);
 
 
 
