@@ -590,7 +590,7 @@ namespace Scales_Cloud
                 if ((Input[j].Contains('*')))
                 {
                     //add the value of row in temp_Ingredients[] <row 'without star part'>
-                    temp_Ingredients[x] = (Input[j].Substring(0, (Input[j].ToString().IndexOf('*')) - 1));
+                    temp_Ingredients[x] = (Input[j].Substring(0, (Input[j].ToString().IndexOf('*')))).TrimEnd();
                     //add the star part of row in temp_Ingredients[]
                     temp_Ingredients[x + 1] = (Input[j].Substring((Input[j].ToString().IndexOf('*')), Input[j].ToString().Length - (Input[j].ToString().IndexOf('*'))));
                     //double x especially we change two rows instead one!
