@@ -12,8 +12,8 @@ namespace Scales_Cloud
         /// <summary>
         /// Returns a 19-slot array in reading order. Filled lines come first and every unused slot
         /// stays an empty string, so callers can treat an empty slot as the end of the text. Empty
-        /// or whitespace-only input has no words, matches no case and returns all 19 slots empty.
-        /// The same happens for input with more than 28 words, because no case handles it.
+        /// or whitespace-only input has no words and returns all 19 slots empty. Input with more
+        /// than 28 words is paired two by two, and the last slot takes any words left over.
         /// </summary>
         public string[] Gourmet_Ingrd(string Input)
         {
@@ -26,8 +26,8 @@ namespace Scales_Cloud
             // RemoveEmptyEntries collapses runs of spaces, so "SALT   SUGAR" gives two words, not
             // four entries with blanks between them.
             var Split2 = Input.Split(Splitter2, StringSplitOptions.RemoveEmptyEntries);
-            // The array is fixed at 19 entries. The widest case written below, 28 words, fills
-            // slots 0 to 13, so at most 14 lines are ever used.
+            // The array is fixed at 19 entries. The widest numbered case below, 28 words, fills
+            // slots 0 to 13. Longer text falls to the default case and can use all 19 slots.
             string[] Gourment_Ingrd = {"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
                                        "", ""};
             // The word count alone chooses the layout. For one word the text is cut into pieces.
@@ -626,6 +626,13 @@ namespace Scales_Cloud
                     }
                     break;
 
+                default:
+                    for (int i = 0; i < Split_Len; i++)
+                    {
+                        int Slot = Math.Min(i / 2, Gourment_Ingrd.Length - 1);
+                        Gourment_Ingrd[Slot] = Gourment_Ingrd[Slot] == "" ? Split2[i].Trim() : Gourment_Ingrd[Slot] + " " + Split2[i].Trim();
+                    }
+                    break;
 
             }
 
