@@ -555,17 +555,16 @@ namespace Scales_Cloud
                 String New_PLU_ID = String.Format("{0,8:00000000}", PLU_ID);
                 String Status1 = B.Status1_Func(Type, Use_By_Date);
                 String Status2 = String.Format("{0,6:000000}", B.Status2_Func(Status1));
-                String Max_Valuex = Max_Value.ToString();
-                // The decimal is turned back into a string without a point. When the value prints
-                // with no fractional part it is multiplied by 100, and when it prints with one
-                // decimal digit it is multiplied by 10. Other values keep their printed form.
+                String Max_Valuex = (Max_Value * 100).ToString("0", System.Globalization.CultureInfo.InvariantCulture);
+                // The decimal is turned back into a string without a point, as the price in minor
+                // units.
                 if (!Max_Value.ToString().Contains("."))
                 {
-                    Max_Valuex = (Max_Value * 100).ToString();
+                    Max_Valuex = (Max_Value * 100).ToString("0", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 if (Max_Value.ToString().EndsWith(".1") | Max_Value.ToString().EndsWith(".2") | Max_Value.ToString().EndsWith(".3") | Max_Value.ToString().EndsWith(".4") | Max_Value.ToString().EndsWith(".5") | Max_Value.ToString().EndsWith(".6") | Max_Value.ToString().EndsWith(".7") | Max_Value.ToString().EndsWith(".8") | Max_Value.ToString().EndsWith(".9") | Max_Value.ToString().EndsWith(".0"))
                 {
-                    Max_Valuex = (Max_Value * 10).ToString();
+                    Max_Valuex = (Max_Value * 100).ToString("0", System.Globalization.CultureInfo.InvariantCulture);
 
                 }
                 
