@@ -68,6 +68,16 @@ namespace Scales_Cloud
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                try
+                {
+                    sqlCmd.Parameters.Clear();
+                    sqlCmd.CommandText = "ALTER DATABASE Scales_Cloud SET MULTI_USER;";
+                    sqlCmd.ExecuteNonQuery();
+                }
+                catch (Exception multiEx)
+                {
+                    MessageBox.Show(multiEx.Message);
+                }
             }
             // The connection is closed whether or not the restore succeeded, because exceptions
             // are caught above.
@@ -84,7 +94,7 @@ namespace Scales_Cloud
             sqlCon = new SqlConnection(ConString);
             sqlCon.Open();
             SqlCommand sqlCmd = new SqlCommand("backup database Scales_Cloud to disk = @disk with init,stats=10", sqlCon);
-            sqlCmd.Parameters.AddWithValue("@disk", path + "Date");
+            sqlCmd.Parameters.AddWithValue("@disk", path + Date);
             sqlCmd.ExecuteNonQuery();
             sqlCon.Close();
             Licence L = new Licence();
@@ -214,11 +224,18 @@ namespace Scales_Cloud
             // The first line holds the column names. Later lines hold one row each, with values
             // joined by ";" in column order. GetDataTabletFromCSVFile reads back exactly this
             // layout.
-            sbString.AppendLine(string.Join(";", dataTable.Columns.Cast<DataColumn>().Select(arg => arg.ColumnName)));
+            sbString.AppendLine(string.Join(";", dataTable.Columns.Cast<DataColumn>().Select(arg => QuoteField(arg.ColumnName))));
             foreach (DataRow row in dataTable.Rows)
-                sbString.AppendLine(string.Join(";", row.ItemArray.Select(arg => arg.ToString())));
+                sbString.AppendLine(string.Join(";", row.ItemArray.Select(arg => QuoteField(arg.ToString()))));
 
             return sbString.ToString();
+        }
+
+        private static string QuoteField(string value)
+        {
+            if (value.IndexOfAny(new[] { ';', '"', '\r', '\n' }) < 0)
+                return value;
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
 
         /// <summary>

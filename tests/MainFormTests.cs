@@ -112,7 +112,7 @@ namespace Scales_Cloud.Tests
         [Fact]
         public void Export_writes_the_ticked_tables_and_restore_brings_them_back()
         {
-            new Store().AddStore("Main Store", "1 High Street");
+            new Store().AddStore("Main Store", "1 High Street; Leeds");
             new Department().AddDept(1, "Old", 2);
             new Department().DelDepartment(2);   // a gap: Food gets id 3
             new Department().AddDept(1, "Food", 2);
@@ -144,6 +144,7 @@ namespace Scales_Cloud.Tests
             Answering("Cancel", () => Field<BubbleButton>(screen, "btn_Restore").OnClick());
 
             Assert.Equal("Main Store", new Store().QueryStore_Name(2));
+            Assert.Equal("1 High Street; Leeds", new Store().QueryStore().Rows[1]["Store_Address"]);
             Assert.Single(new Scale().QueryScale().Rows);
             Assert.Equal(2, new PLU().QueryPLU().Rows.Count);
             TreeView tree = Application.OpenForms["Market_Tree"].Controls.OfType<TreeView>().Single();
