@@ -103,13 +103,13 @@ namespace Scales_Cloud
         }
 
         /// <summary>
-        /// Parameters are added to the one command the instance keeps and are never cleared, so a
-        /// second call on the same instance sends duplicate parameter names and fails. Create a new
-        /// instance per insert or update.
+        /// Parameters on the one command the instance keeps are cleared before each call, so the
+        /// same instance can be used for further inserts or updates.
         /// </summary>
         public int Add_Print_Format_File(string Scale_Type, int Format_ID, string Label_Type, int Flag_Delete, 
                                 string Label_Width, string Label_Height, int Label_Angle)
         {
+            Command.Parameters.Clear();
             Command.CommandText = "Add_Print_Format_File";
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@Scale_Type", Scale_Type);
@@ -130,12 +130,12 @@ namespace Scales_Cloud
             return 1;
         }
         /// <summary>
-        /// Same one-call-per-instance rule as the insert, because parameters pile up on the shared
-        /// command.
+        /// Clears the shared command's parameters before adding its own, as the insert does.
         /// </summary>
         public int Edit_Print_Format_File(string Scale_Type, int Format_ID, string Label_Type, int Flag_Delete,
                          string Label_Width, string Label_Height, int Label_Angle)
         {
+            Command.Parameters.Clear();
             Command.CommandText = "Edit_Print_Format_File";
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@Scale_Type", Scale_Type);
@@ -159,6 +159,7 @@ namespace Scales_Cloud
                         string X_Position, int Angle, int Print_Status, int Char_Size_ID_FK, string Width, string Height, int Thickness,
                         string X1_Position, string Y1_Position, string Linked, int Char_Size_X2X4, int Cent_Type)
         {
+            Command.Parameters.Clear();
             Command.CommandText = "Add_Print_Format_Field_File";
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@Format_ID_FK", Format_ID_FK);
@@ -193,6 +194,7 @@ namespace Scales_Cloud
                         string X_Position, int Angle, int Print_Status, int Char_Size_ID_FK, string Width, string Height, int Thickness,
                         string X1_Position, string Y1_Position, string Linked, int Char_Size_X2X4, int Cent_Type)
         {
+            Command.Parameters.Clear();
             Command.CommandText = "Edit_Print_Format_Field_File";
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@Format_ID_FK", Format_ID_FK);
