@@ -81,7 +81,7 @@ namespace Scales_Cloud
         }
         /// <summary>
         /// Clears parameters before and after use, so this method can be called again on the same
-        /// instance, unlike the stored procedure calls. A null name is sent as an empty string
+        /// instance. A null name is sent as an empty string
         /// rather than DBNull.
         /// </summary>
         public DataTable QueryMainGroup(string Main_Group_Name)
@@ -151,15 +151,22 @@ namespace Scales_Cloud
         {
             Command.CommandText = "AddMainGroup";
             Command.CommandType = CommandType.StoredProcedure;
+            Command.Parameters.Clear();
             Command.Parameters.AddWithValue("@Main_Group_Code", Main_Group_Code);
             Command.Parameters.AddWithValue("@Main_Group_Name", Main_Group_Name);
             Command.Parameters.AddWithValue("@Main_Group_Description", Main_Group_Description);
             Command.Parameters.AddWithValue("@Dept_ID_FK", Dept_ID_FK);
 
-            Con.Open();
-            Command.Connection = Con;
-            Command.ExecuteNonQuery();
-            Con.Close();
+            try
+            {
+                Con.Open();
+                Command.Connection = Con;
+                Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                Con.Close();
+            }
             return 1;
         }
         //to edit Main_Group
@@ -167,6 +174,7 @@ namespace Scales_Cloud
         {
             Command.CommandText = "EditMainGroup";
             Command.CommandType = CommandType.StoredProcedure;
+            Command.Parameters.Clear();
             Command.Parameters.AddWithValue("@Main_Group_ID", Main_Group_ID);
             Command.Parameters.AddWithValue("@Main_Group_Code", Main_Group_Code);
             Command.Parameters.AddWithValue("@Main_Group_Name", Main_Group_Name);
