@@ -197,6 +197,8 @@ namespace Scales_Cloud
         {
             Department Dept = new Department();
             DataTable dt_Dept = Dept.QueryDepartment(MarketTree.Selected_Node);
+            if (dt_Dept.Rows.Count == 0)
+                return;
             if (dt_Dept.Rows.Count != 0)
             {
                 // The column positions are fixed: 0 is the store ID, 1 the store name, 2 the
@@ -232,6 +234,8 @@ namespace Scales_Cloud
         {
             MainGroup MG = new MainGroup();
             DataTable dt_MG = MG.QueryMainGroup(MarketTree.Selected_Node);
+            if (dt_MG.Rows.Count == 0)
+                return;
             if (dt_MG.Rows.Count != 0)
             {
                 DataRow row = dt_MG.Rows[0];
