@@ -289,9 +289,9 @@ namespace Scales_Cloud
         {
             Command.CommandText = "AddPLU";
             Command.CommandType = CommandType.StoredProcedure;
-            // Parameters are added without clearing the shared command first. Any parameters left
-            // from an earlier call on this instance are still in the collection when the procedure
-            // runs.
+            // Parameters are cleared first because the command is shared and may still hold
+            // parameters added by an earlier call.
+            Command.Parameters.Clear();
             Command.Parameters.AddWithValue("@PLU_Code", PLU_Code);
             Command.Parameters.AddWithValue("@Unit_Price", Unit_Price);
             Command.Parameters.AddWithValue("@Main_Group_ID_FK", Main_Group_ID_FK);
@@ -367,6 +367,7 @@ namespace Scales_Cloud
         public int EditPLU(int PLU_ID,int PLU_Code, decimal Unit_Price, int Main_Group_ID_FK, string PLU_Type, string PLU_Quantity, string PLU_Symbol, string PLU_Commodity, string SP_Message, string Char_Size, int Font_ID_FK, string Ingrd1, string Ingrd2, string Ingrd3, string Ingrd4, string Ingrd5, string Ingrd6, string Ingrd7, string Ingrd8, string Ingrd9, string Ingrd10, string Ingrd11, string Ingrd12, string Ingrd13, string Ingrd14, string Ingrd15, string Ingrd16, string Ingrd17, string Ingrd18, string Ingrd19, int Barcode_Format_ID_FK, string Flag, string Item_Code, string RS_Data, int Label_Format_ID_FK, int Packed_By_Date, int Packed_By_Date_Print, int Packed_By_Time, int Packed_By_Time_Print, int Sell_By_Date, int Sell_By_Date_Print, int Sell_By_Time, int Sell_By_Time_Print, int Use_By_Date, int Use_By_Date_Print, int Image1, int Image2, int Image3, int Image4, int User_ID_FK, int Settings_ID_FK, string CharEncoding, string EAN_Data, string TWS_BIN_SM100, string TWS_BIN_SM300, string TWS_BIN_SM5500, string TWS_BIN_SM500, string TWS_BIN_DPS, string TWS_BIN_SM5500_Merged)
         {
             Command.CommandText = "EditPLU";
+            Command.Parameters.Clear();
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@PLU_ID", PLU_ID);
             Command.Parameters.AddWithValue("@PLU_Code", PLU_Code);
@@ -442,6 +443,7 @@ namespace Scales_Cloud
         public int EditPLU_Ingrid(int PLU_ID, string SP_Message, string Ingrd1, string Ingrd2, string Ingrd3, string Ingrd4, string Ingrd5, string Ingrd6, string Ingrd7, string Ingrd8, string Ingrd9, string Ingrd10, string Ingrd11, string Ingrd12, string Ingrd13, string Ingrd14, string Ingrd15, string Ingrd16, string Ingrd17, string Ingrd18, string Ingrd19, string TWS_BIN_SM100, string TWS_BIN_SM300, string TWS_BIN_SM5500,string TWS_BIN_SM500, string TWS_BIN_DPS, string TWS_BIN_SM5500_Merged)
         {
             Command.CommandText = "EditPLU_Ingrid";
+            Command.Parameters.Clear();
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@PLU_ID", PLU_ID);
             Command.Parameters.AddWithValue("@SP_Message", SP_Message);
@@ -478,12 +480,13 @@ namespace Scales_Cloud
         }
 
         /// <summary>
-        /// This changes only the special message of one PLU. Like the other writes, it does not
-        /// clear earlier parameters from the shared command first.
+        /// This changes only the special message of one PLU. Like the other writes, it clears
+        /// earlier parameters from the shared command first.
         /// </summary>
         public int EditPLU_Message(int PLU_ID, string SP_Message)
         {
             Command.CommandText = "EditPLU_Message";
+            Command.Parameters.Clear();
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@PLU_ID", PLU_ID);
             Command.Parameters.AddWithValue("@SP_Message", SP_Message);
