@@ -33,9 +33,15 @@ namespace Scales_Cloud
             Command.Connection = Con;
 
             Con.Open();
-            SqlDataReader Dr = Command.ExecuteReader();
-            Data.Load(Dr);
-            Con.Close();
+            try
+            {
+                SqlDataReader Dr = Command.ExecuteReader();
+                Data.Load(Dr);
+            }
+            finally
+            {
+                Con.Close();
+            }
 
 
             return Data;
@@ -105,9 +111,15 @@ namespace Scales_Cloud
             Command.Parameters.AddWithValue("@Assigned_PLU", Assigned_PLU);
 
             Con.Open();
-            Command.Connection = Con;
-            Command.ExecuteNonQuery();
-            Con.Close();
+            try
+            {
+                Command.Connection = Con;
+                Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                Con.Close();
+            }
             // Always returns 1. A failure surfaces as an exception from the open or execute, not
             // as a return code.
             return 1;
