@@ -125,12 +125,19 @@ namespace Scales_Cloud
         {
             Command.CommandText = "AddStore";
             Command.CommandType = CommandType.StoredProcedure;
+            Command.Parameters.Clear();
             Command.Parameters.AddWithValue("@Store_Name", Store_Name);
             Command.Parameters.AddWithValue("@Store_Address", Store_Address);
             Con.Open();
             Command.Connection = Con;
-            Command.ExecuteNonQuery();
-            Con.Close();
+            try
+            {
+                Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                Con.Close();
+            }
             return 1;
 
         }
@@ -139,6 +146,7 @@ namespace Scales_Cloud
         {
             Command.CommandText = "EditStore";
             Command.CommandType = CommandType.StoredProcedure;
+            Command.Parameters.Clear();
             Command.Parameters.AddWithValue("@Store_ID", Store_ID);
             Command.Parameters.AddWithValue("@Store_Name", Store_Name);
             Command.Parameters.AddWithValue("@Store_Address", Store_Address);
