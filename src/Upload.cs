@@ -84,6 +84,7 @@ namespace Scales_Cloud
             Command.Parameters.AddWithValue("@Linked9", Linked9 ?? "");
 
             DataTable dt = new DataTable();
+            Command.CommandText = string.Empty;
             // These checks are separate ifs, so when Model contains more than one key, the last
             // match wins. Order matters if new keys are added.
             if (Model.Contains("SM100") == true)
@@ -126,6 +127,10 @@ namespace Scales_Cloud
                                                                                  "@Linked7 " + "OR Main_Group_ID_FK = " +
                                                                                  "@Linked8 " + "OR Main_Group_ID_FK = " +
                                                                                  "@Linked9";
+            }
+            if (string.IsNullOrEmpty(Command.CommandText))
+            {
+                return dt;
             }
             Command.CommandType = CommandType.Text;
             Command.Connection = Con;
