@@ -22,6 +22,7 @@ namespace Scales_Cloud
         {
             Command.CommandText = "INSERT INTO Branches (Branch, Tel1, Tel2) VALUES (@Branch, @Tel1, @Tel2)";
             Command.CommandType = CommandType.Text;
+            Command.Parameters.Clear();
             Command.Parameters.AddWithValue("@Branch", Branch.Branch);
             Command.Parameters.AddWithValue("@Tel1", Branch.Tel1);
             Command.Parameters.AddWithValue("@Tel2", Branch.Tel2);

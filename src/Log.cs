@@ -20,11 +20,12 @@ namespace Scales_Cloud
         }
 
         /// <summary>
-        /// Parameters accumulate on the shared command, so use a new Log for each entry.
+        /// Parameters on the shared command are cleared first, so one Log can add several entries.
         /// </summary>
         public int AddLog(int User_ID_FK, string Application_Name, string Action, DateTime Date, string Result, string Details)
         {
             Command.CommandText = "AddLog";
+            Command.Parameters.Clear();
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@User_ID_FK", User_ID_FK);
             Command.Parameters.AddWithValue("@Application_Name", Application_Name);

@@ -34,6 +34,7 @@ namespace Scales_Cloud
         public int CheckUsers(string UserName, string Password)
         {
             Command.CommandText = "CheckUsersExisit";
+            Command.Parameters.Clear();
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@UserName", UserName);
             Command.Parameters.AddWithValue("@Password", Password);
@@ -152,6 +153,7 @@ namespace Scales_Cloud
         public int Add_User(string User_Name, string Password, string Authority, string Notes)
         {
             Command.CommandText = "AddUser";
+            Command.Parameters.Clear();
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@User_Name", User_Name);
             Command.Parameters.AddWithValue("@Password", Password);
@@ -169,6 +171,7 @@ namespace Scales_Cloud
         public int Edit_User(int User_ID, string User_Name, string Password, string Authority, string Notes)
         {
             Command.CommandText = "EditUser";
+            Command.Parameters.Clear();
             Command.CommandType = CommandType.StoredProcedure;
             Command.Parameters.AddWithValue("@User_ID", User_ID);
             Command.Parameters.AddWithValue("@User_Name", User_Name);
