@@ -175,6 +175,7 @@ namespace Scales_Cloud.Tests
             Choose(0);
 
             Assert.Equal("101", Box(details, "txt_Plu_Number").Text);
+            Assert.Equal("Main Store", Field<ComboBox>(details, "cmb_Store").Text);
             Assert.Equal("1234567", Box(details, "txt_Item_Code").Text);
             Assert.Equal(12.50m, decimal.Parse(Box(details, "txt_Unit_Price").Text));
             Assert.Equal("Green Apples", Box(details, "txt_Commodity").Text);
@@ -219,6 +220,20 @@ namespace Scales_Cloud.Tests
             Assert.Equal(new[] { "Are You Sure You want to Delete PLU Number 101" }, shown);
             Assert.Equal(1, Grid.Rows.Count);
             Assert.Equal("102", Grid.Rows[0].Cells["PLU_Code"].Value.ToString());
+        }
+
+        [Fact]
+        public void Delete_with_the_list_closed_shows_no_error()
+        {
+            Open();
+            AddPlu("101", "1234567");
+            Choose(0);
+            market.Close();
+
+            Click(details, "btn_Delete");
+
+            Assert.Equal(new[] { "Are You Sure You want to Delete PLU Number 101" }, shown);
+            Assert.Equal("0", new PLU().PLU_Count());
         }
 
         [Fact]
