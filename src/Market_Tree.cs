@@ -24,21 +24,21 @@ namespace Scales_Cloud
         ContextMenuStrip Menu2;
         ContextMenuStrip Menu3;
         ContextMenuStrip Menu4;
-        ToolStripMenuItem renameToolStripMenuItem;
+        ToolStripMenuItem addStoreToolStripMenuItem;
         ToolStripMenuItem addMainGroupToolStripMenuItem;
-        ToolStripMenuItem removeMainGroupToolStripMenuItem;
+        ToolStripMenuItem removeDepartmentToolStripMenuItem;
         ToolStripMenuItem addDepartmentToolStripMenuItem;
-        ToolStripMenuItem editDepartmentToolStripMenuItem;
+        ToolStripMenuItem editStoreToolStripMenuItem;
         ToolStripMenuItem addScaleToolStripMenuItem;
-        ToolStripMenuItem editScaleToolStripMenuItem;
-        ToolStripMenuItem removeScaleToolStripMenuItem;
+        ToolStripMenuItem editMainGroupToolStripMenuItem;
+        ToolStripMenuItem removeMainGroupToolStripMenuItem;
         ContextMenuStrip Menu5;
-        ToolStripMenuItem removeScaleToolStripMenuItem1;
+        ToolStripMenuItem removeScaleToolStripMenuItem;
         ToolStripMenuItem propertiesToolStripMenuItem;
-        ToolStripMenuItem editScaleToolStripMenuItem1;
-        ToolStripMenuItem editDepartmentToolStripMenuItem1;
+        ToolStripMenuItem editScaleToolStripMenuItem;
+        ToolStripMenuItem editDepartmentToolStripMenuItem;
         ToolStripMenuItem removeStoreToolStripMenuItem;
-        ToolStripMenuItem deletePLToolStripMenuItem;
+        ToolStripMenuItem deletePLUsToolStripMenuItem;
         ToolStripSeparator toolStripSeparator1;
         ToolStripMenuItem getSalesToolStripMenuItem;
         public Market_Tree()
@@ -141,7 +141,7 @@ namespace Scales_Cloud
             (Application.OpenForms["Market"] as Market)?.Lists_Load();
         }
 
-        private void renameToolStripMenuItem_Click(object sender, EventArgs e)
+        private void addStoreToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Add_Store Str = new Add_Store();
             Str.Show();
@@ -151,7 +151,7 @@ namespace Scales_Cloud
             Add_Department Departments = new Add_Department();
             Departments.Show();
         }
-        private void editDepartmentToolStripMenuItem_Click(object sender, EventArgs e)
+        private void editStoreToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Edit_Store eStr = new Edit_Store();
             eStr.Show();
@@ -166,7 +166,7 @@ namespace Scales_Cloud
             Add_Scale Departments = new Add_Scale();
             Departments.Show();
         }
-        private void editScaleToolStripMenuItem_Click(object sender, EventArgs e)
+        private void editMainGroupToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Edit_MainGroup emg = new Edit_MainGroup();
             emg.Show();
@@ -179,12 +179,12 @@ namespace Scales_Cloud
         {
             MarketTree.Selected_Node = e.Node.Text;
         }
-        private void editScaleToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void editScaleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Edit_Scale eScale = new Edit_Scale();
             eScale.Show();
         }
-        private void editDepartmentToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void editDepartmentToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Edit_Department eDept_Em = new Edit_Department();
             eDept_Em.Show();
@@ -193,7 +193,7 @@ namespace Scales_Cloud
         /// Wired to "Remove Department" on the department menu. It loads the department's row into
         /// the static Store and Department fields before asking for confirmation.
         /// </summary>
-        private void removeMainGroupToolStripMenuItem_Click(object sender, EventArgs e)
+        private void removeDepartmentToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Department Dept = new Department();
             DataTable dt_Dept = Dept.QueryDepartment(MarketTree.Selected_Node);
@@ -230,7 +230,7 @@ namespace Scales_Cloud
         /// Wired to "Remove Main Group" on the main-group menu. Its columns are 0 for the ID, 1 for
         /// the code, 2 for the name and 4 for the owning department ID.
         /// </summary>
-        private void removeScaleToolStripMenuItem_Click(object sender, EventArgs e)
+        private void removeMainGroupToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MainGroup MG = new MainGroup();
             DataTable dt_MG = MG.QueryMainGroup(MarketTree.Selected_Node);
@@ -261,7 +261,7 @@ namespace Scales_Cloud
         /// Wired to "Remove Scale" on the scale menu. The scale's ID is resolved from the clicked
         /// name, and the name is read back from that ID for the prompt.
         /// </summary>
-        private void removeScaleToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void removeScaleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Scale S = new Scale();
             int ID = S.QueryScale_ID(MarketTree.Selected_Node);
@@ -311,7 +311,7 @@ namespace Scales_Cloud
             SD.Show();
         }
 
-        private void deletePLToolStripMenuItem_Click(object sender, EventArgs e)
+        private void deletePLUsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Delete_PLUs Del_PLU = new Delete_PLUs();
             Del_PLU.Show();
@@ -346,21 +346,21 @@ namespace Scales_Cloud
             this.Menu4 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.Menu5 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.renameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.addStoreToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addDepartmentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.editDepartmentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editStoreToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeStoreToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addMainGroupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.editDepartmentToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.removeMainGroupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editDepartmentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeDepartmentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addScaleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.editScaleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editMainGroupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeMainGroupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeScaleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.removeScaleToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.editScaleToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.editScaleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.getSalesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.propertiesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.deletePLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.deletePLUsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu1.SuspendLayout();
             this.Menu2.SuspendLayout();
             this.Menu3.SuspendLayout();
@@ -397,31 +397,31 @@ namespace Scales_Cloud
             // 
             // Menu1
             // 
-            this.Menu1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.renameToolStripMenuItem });
+            this.Menu1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.addStoreToolStripMenuItem });
             this.Menu1.Name = "Menu1";
             this.Menu1.Size = new System.Drawing.Size(127, 26);
             // 
             // Menu2
             // 
-            this.Menu2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.addDepartmentToolStripMenuItem, this.editDepartmentToolStripMenuItem, this.removeStoreToolStripMenuItem });
+            this.Menu2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.addDepartmentToolStripMenuItem, this.editStoreToolStripMenuItem, this.removeStoreToolStripMenuItem });
             this.Menu2.Name = "Menu2";
             this.Menu2.Size = new System.Drawing.Size(163, 70);
             // 
             // Menu3
             // 
-            this.Menu3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.addMainGroupToolStripMenuItem, this.editDepartmentToolStripMenuItem1, this.removeMainGroupToolStripMenuItem });
+            this.Menu3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.addMainGroupToolStripMenuItem, this.editDepartmentToolStripMenuItem, this.removeDepartmentToolStripMenuItem });
             this.Menu3.Name = "Menu3";
             this.Menu3.Size = new System.Drawing.Size(184, 70);
             // 
             // Menu4
             // 
-            this.Menu4.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.addScaleToolStripMenuItem, this.editScaleToolStripMenuItem, this.removeScaleToolStripMenuItem });
+            this.Menu4.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.addScaleToolStripMenuItem, this.editMainGroupToolStripMenuItem, this.removeMainGroupToolStripMenuItem });
             this.Menu4.Name = "Menu4";
             this.Menu4.Size = new System.Drawing.Size(184, 70);
             // 
             // Menu5
             // 
-            this.Menu5.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.removeScaleToolStripMenuItem1, this.editScaleToolStripMenuItem1, this.getSalesToolStripMenuItem, this.propertiesToolStripMenuItem, this.toolStripSeparator1, this.deletePLToolStripMenuItem });
+            this.Menu5.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.removeScaleToolStripMenuItem, this.editScaleToolStripMenuItem, this.getSalesToolStripMenuItem, this.propertiesToolStripMenuItem, this.toolStripSeparator1, this.deletePLUsToolStripMenuItem });
             this.Menu5.Name = "Menu5";
             this.Menu5.Size = new System.Drawing.Size(148, 120);
             // 
@@ -430,13 +430,13 @@ namespace Scales_Cloud
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(144, 6);
             // 
-            // renameToolStripMenuItem
+            // addStoreToolStripMenuItem
             // 
-            this.renameToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Add;
-            this.renameToolStripMenuItem.Name = "renameToolStripMenuItem";
-            this.renameToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
-            this.renameToolStripMenuItem.Text = "Add Store";
-            this.renameToolStripMenuItem.Click += new System.EventHandler(this.renameToolStripMenuItem_Click);
+            this.addStoreToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Add;
+            this.addStoreToolStripMenuItem.Name = "addStoreToolStripMenuItem";
+            this.addStoreToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
+            this.addStoreToolStripMenuItem.Text = "Add Store";
+            this.addStoreToolStripMenuItem.Click += new System.EventHandler(this.addStoreToolStripMenuItem_Click);
             // 
             // addDepartmentToolStripMenuItem
             // 
@@ -446,13 +446,13 @@ namespace Scales_Cloud
             this.addDepartmentToolStripMenuItem.Text = "Add Department";
             this.addDepartmentToolStripMenuItem.Click += new System.EventHandler(this.addDepartmentToolStripMenuItem_Click);
             // 
-            // editDepartmentToolStripMenuItem
+            // editStoreToolStripMenuItem
             // 
-            this.editDepartmentToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Edit;
-            this.editDepartmentToolStripMenuItem.Name = "editDepartmentToolStripMenuItem";
-            this.editDepartmentToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
-            this.editDepartmentToolStripMenuItem.Text = "Edit Store";
-            this.editDepartmentToolStripMenuItem.Click += new System.EventHandler(this.editDepartmentToolStripMenuItem_Click);
+            this.editStoreToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Edit;
+            this.editStoreToolStripMenuItem.Name = "editStoreToolStripMenuItem";
+            this.editStoreToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
+            this.editStoreToolStripMenuItem.Text = "Edit Store";
+            this.editStoreToolStripMenuItem.Click += new System.EventHandler(this.editStoreToolStripMenuItem_Click);
             // 
             // removeStoreToolStripMenuItem
             // 
@@ -470,21 +470,21 @@ namespace Scales_Cloud
             this.addMainGroupToolStripMenuItem.Text = "Add Main Group";
             this.addMainGroupToolStripMenuItem.Click += new System.EventHandler(this.addMainGroupToolStripMenuItem_Click);
             // 
-            // editDepartmentToolStripMenuItem1
+            // editDepartmentToolStripMenuItem
             // 
-            this.editDepartmentToolStripMenuItem1.Image = global::Scales_Cloud.Properties.Resources.Edit;
-            this.editDepartmentToolStripMenuItem1.Name = "editDepartmentToolStripMenuItem1";
-            this.editDepartmentToolStripMenuItem1.Size = new System.Drawing.Size(183, 22);
-            this.editDepartmentToolStripMenuItem1.Text = "Edit Department";
-            this.editDepartmentToolStripMenuItem1.Click += new System.EventHandler(this.editDepartmentToolStripMenuItem1_Click);
+            this.editDepartmentToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Edit;
+            this.editDepartmentToolStripMenuItem.Name = "editDepartmentToolStripMenuItem";
+            this.editDepartmentToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
+            this.editDepartmentToolStripMenuItem.Text = "Edit Department";
+            this.editDepartmentToolStripMenuItem.Click += new System.EventHandler(this.editDepartmentToolStripMenuItem_Click);
             // 
-            // removeMainGroupToolStripMenuItem
+            // removeDepartmentToolStripMenuItem
             // 
-            this.removeMainGroupToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Del;
-            this.removeMainGroupToolStripMenuItem.Name = "removeMainGroupToolStripMenuItem";
-            this.removeMainGroupToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
-            this.removeMainGroupToolStripMenuItem.Text = "Remove Department";
-            this.removeMainGroupToolStripMenuItem.Click += new System.EventHandler(this.removeMainGroupToolStripMenuItem_Click);
+            this.removeDepartmentToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Del;
+            this.removeDepartmentToolStripMenuItem.Name = "removeDepartmentToolStripMenuItem";
+            this.removeDepartmentToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
+            this.removeDepartmentToolStripMenuItem.Text = "Remove Department";
+            this.removeDepartmentToolStripMenuItem.Click += new System.EventHandler(this.removeDepartmentToolStripMenuItem_Click);
             // 
             // addScaleToolStripMenuItem
             // 
@@ -494,37 +494,37 @@ namespace Scales_Cloud
             this.addScaleToolStripMenuItem.Text = "Add Scale";
             this.addScaleToolStripMenuItem.Click += new System.EventHandler(this.addScaleToolStripMenuItem_Click);
             // 
-            // editScaleToolStripMenuItem
+            // editMainGroupToolStripMenuItem
             // 
-            this.editScaleToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Edit;
-            this.editScaleToolStripMenuItem.Name = "editScaleToolStripMenuItem";
-            this.editScaleToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
-            this.editScaleToolStripMenuItem.Text = "Edit Main Group";
-            this.editScaleToolStripMenuItem.Click += new System.EventHandler(this.editScaleToolStripMenuItem_Click);
+            this.editMainGroupToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Edit;
+            this.editMainGroupToolStripMenuItem.Name = "editMainGroupToolStripMenuItem";
+            this.editMainGroupToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
+            this.editMainGroupToolStripMenuItem.Text = "Edit Main Group";
+            this.editMainGroupToolStripMenuItem.Click += new System.EventHandler(this.editMainGroupToolStripMenuItem_Click);
+            // 
+            // removeMainGroupToolStripMenuItem
+            // 
+            this.removeMainGroupToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Del;
+            this.removeMainGroupToolStripMenuItem.Name = "removeMainGroupToolStripMenuItem";
+            this.removeMainGroupToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
+            this.removeMainGroupToolStripMenuItem.Text = "Remove Main Group";
+            this.removeMainGroupToolStripMenuItem.Click += new System.EventHandler(this.removeMainGroupToolStripMenuItem_Click);
             // 
             // removeScaleToolStripMenuItem
             // 
             this.removeScaleToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Del;
             this.removeScaleToolStripMenuItem.Name = "removeScaleToolStripMenuItem";
-            this.removeScaleToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
-            this.removeScaleToolStripMenuItem.Text = "Remove Main Group";
+            this.removeScaleToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
+            this.removeScaleToolStripMenuItem.Text = "Remove Scale";
             this.removeScaleToolStripMenuItem.Click += new System.EventHandler(this.removeScaleToolStripMenuItem_Click);
             // 
-            // removeScaleToolStripMenuItem1
+            // editScaleToolStripMenuItem
             // 
-            this.removeScaleToolStripMenuItem1.Image = global::Scales_Cloud.Properties.Resources.Del;
-            this.removeScaleToolStripMenuItem1.Name = "removeScaleToolStripMenuItem1";
-            this.removeScaleToolStripMenuItem1.Size = new System.Drawing.Size(147, 22);
-            this.removeScaleToolStripMenuItem1.Text = "Remove Scale";
-            this.removeScaleToolStripMenuItem1.Click += new System.EventHandler(this.removeScaleToolStripMenuItem1_Click);
-            // 
-            // editScaleToolStripMenuItem1
-            // 
-            this.editScaleToolStripMenuItem1.Image = global::Scales_Cloud.Properties.Resources.Edit;
-            this.editScaleToolStripMenuItem1.Name = "editScaleToolStripMenuItem1";
-            this.editScaleToolStripMenuItem1.Size = new System.Drawing.Size(147, 22);
-            this.editScaleToolStripMenuItem1.Text = "Edit Scale";
-            this.editScaleToolStripMenuItem1.Click += new System.EventHandler(this.editScaleToolStripMenuItem1_Click);
+            this.editScaleToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.Edit;
+            this.editScaleToolStripMenuItem.Name = "editScaleToolStripMenuItem";
+            this.editScaleToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
+            this.editScaleToolStripMenuItem.Text = "Edit Scale";
+            this.editScaleToolStripMenuItem.Click += new System.EventHandler(this.editScaleToolStripMenuItem_Click);
             // 
             // getSalesToolStripMenuItem
             // 
@@ -542,13 +542,13 @@ namespace Scales_Cloud
             this.propertiesToolStripMenuItem.Text = "Properties";
             this.propertiesToolStripMenuItem.Click += new System.EventHandler(this.propertiesToolStripMenuItem_Click);
             // 
-            // deletePLToolStripMenuItem
+            // deletePLUsToolStripMenuItem
             // 
-            this.deletePLToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.delete_2;
-            this.deletePLToolStripMenuItem.Name = "deletePLToolStripMenuItem";
-            this.deletePLToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
-            this.deletePLToolStripMenuItem.Text = "Delete PLUs";
-            this.deletePLToolStripMenuItem.Click += new System.EventHandler(this.deletePLToolStripMenuItem_Click);
+            this.deletePLUsToolStripMenuItem.Image = global::Scales_Cloud.Properties.Resources.delete_2;
+            this.deletePLUsToolStripMenuItem.Name = "deletePLUsToolStripMenuItem";
+            this.deletePLUsToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
+            this.deletePLUsToolStripMenuItem.Text = "Delete PLUs";
+            this.deletePLUsToolStripMenuItem.Click += new System.EventHandler(this.deletePLUsToolStripMenuItem_Click);
             // 
             // Market_Tree
             // 
