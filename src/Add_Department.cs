@@ -49,15 +49,15 @@ namespace Scales_Cloud
             }
             else
             {
-                int num = 0;
-                if (!int.TryParse(txt_Dept_Code.Text, out num))
+                int Code = 0;
+                if (!int.TryParse(txt_Dept_Code.Text, out Code))
                 {
                     ErrorMessage.error = "Department code must be a whole number.";
                     new Error().Show();
                     return;
                 }
                 Department db1 = new Department();
-                db1.AddDept(num, txt_Dept_Name.Text, (int)cmb_Store.SelectedValue);
+                db1.AddDept(Code, txt_Dept_Name.Text, (int)cmb_Store.SelectedValue);
                 ErrorMessage.OK1 = "Department has been Added Succefully";
                 OK form = new OK();
                 form.Show();

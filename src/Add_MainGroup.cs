@@ -52,14 +52,14 @@ namespace Scales_Cloud
             }
             else
             {
-                int num = 0;
-                if (!int.TryParse(txt_Main_Group_Code.Text, out num))
+                int Code = 0;
+                if (!int.TryParse(txt_Main_Group_Code.Text, out Code))
                 {
                     ErrorMessage.error = "Main group code must be a whole number.";
                     new Error().Show();
                     return;
                 }
-                db.AddMainGroup(num, txt_Main_Group_Name.Text, txt_Main_Group_Description.Text, (int)cmb_Department.SelectedValue);
+                db.AddMainGroup(Code, txt_Main_Group_Name.Text, txt_Main_Group_Description.Text, (int)cmb_Department.SelectedValue);
                 ErrorMessage.OK1 = "Main Group has been Added Succefully";
                 OK form = new OK();
                 form.Show();

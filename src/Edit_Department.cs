@@ -42,22 +42,22 @@ namespace Scales_Cloud
 
 		private void Edit_Department_Load(object sender, EventArgs e)
 		{
-			Store store1 = new Store();
-			Department department1 = new Department();
-			DataTable dataTable1 = store1.QueryStore();
+			Store store = new Store();
+			Department Dept = new Department();
+			DataTable Stores = store.QueryStore();
 			this.cmb_Store.DisplayMember = "Store_Name";
 			this.cmb_Store.ValueMember = "Store_ID";
-			this.cmb_Store.DataSource = dataTable1;
-			DataTable dataTable2 = department1.QueryDepartment(MarketTree.Selected_Node);
-			if (dataTable2.Rows.Count != 0)
+			this.cmb_Store.DataSource = Stores;
+			DataTable Departments = Dept.QueryDepartment(MarketTree.Selected_Node);
+			if (Departments.Rows.Count != 0)
 			{
-				DataRow dataRow = dataTable2.Rows[0];
+				DataRow row = Departments.Rows[0];
 				// Columns are read by position: store ID, store name, department ID, code, name.
-				Store.Store_ID = (int)dataRow[0];
-				Store.store_name = dataRow[1].ToString();
-				Department.Dept_ID = (int)dataRow[2];
-				Department.Dept_Code = (int)dataRow[3];
-				Department.Dept_Name1 = dataRow[4].ToString();
+				Store.Store_ID = (int)row[0];
+				Store.store_name = row[1].ToString();
+				Department.Dept_ID = (int)row[2];
+				Department.Dept_Code = (int)row[3];
+				Department.Dept_Name1 = row[4].ToString();
 				// The store list must already be bound above for this selection to match.
 				this.cmb_Store.SelectedValue = Store.Store_ID;
 				this.txt_Dept_Code.Text = Department.Dept_Code.ToString();
@@ -67,10 +67,10 @@ namespace Scales_Cloud
 
 		private void buttonX1_Click(object sender, EventArgs e)
 		{
-			Department department1 = new Department();
-			int num = 0;
+			Department Dept = new Department();
+			int Code = 0;
 			// A code that is not a whole number is rejected and nothing is saved.
-			if (!int.TryParse(txt_Dept_Code.Text, out num))
+			if (!int.TryParse(txt_Dept_Code.Text, out Code))
 			{
 				ErrorMessage.error = "Department code must be a whole number.";
 				new Error().Show();
@@ -78,14 +78,14 @@ namespace Scales_Cloud
 			}
 			// Dept_ID is the static value set on Load; when Load found no row it keeps its earlier
 			// value.
-			int num2 = department1.EditDept(Department.Dept_ID, num, txt_Dept_Name.Text, (int)cmb_Store.SelectedValue);
-			if (num2 == 1)
+			int Result = Dept.EditDept(Department.Dept_ID, Code, txt_Dept_Name.Text, (int)cmb_Store.SelectedValue);
+			if (Result == 1)
 			{
 				ErrorMessage.OK1 = "Department has been Updated Succefully";
 				OK oK = new OK();
 				oK.Show();
-				Log log1 = new Log();
-				int num3 = log1.AddLog(Users.Userid, "Scales Cloud", "Updated Department Data", DateTime.Now, "Department has been Updated Succefully", "");
+				Log LogAdd = new Log();
+				int LogResult = LogAdd.AddLog(Users.Userid, "Scales Cloud", "Updated Department Data", DateTime.Now, "Department has been Updated Succefully", "");
 			}
 			// The tree reloads and the dialog closes whether or not the update succeeded;
 			// Market_Tree must be open.

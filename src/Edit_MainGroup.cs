@@ -38,21 +38,21 @@ namespace Scales_Cloud
         protected override void buttonX1_Click(object sender, EventArgs e)
         {
             MainGroup db = new MainGroup();
-            int num = 0;
-            if (!int.TryParse(txt_Main_Group_Code.Text, out num))
+            int Code = 0;
+            if (!int.TryParse(txt_Main_Group_Code.Text, out Code))
             {
                 ErrorMessage.error = "Main group code must be a whole number.";
                 new Error().Show();
                 return;
             }
-            int num2 = db.EditMainGroup(MainGroup.Main_Group_id1, num, txt_Main_Group_Name.Text, txt_Main_Group_Description.Text, (int)cmb_Department.SelectedValue);
-            if (num2 == 1)
+            int Result = db.EditMainGroup(MainGroup.Main_Group_id1, Code, txt_Main_Group_Name.Text, txt_Main_Group_Description.Text, (int)cmb_Department.SelectedValue);
+            if (Result == 1)
             {
                 ErrorMessage.OK1 = "Main Group has been Updated Succefully";
                 OK ok = new OK();
                 ok.Show();
-                Log log1 = new Log();
-                int num3 = log1.AddLog(Users.Userid, "Scales Cloud", "Updated Main Group Data", DateTime.Now, "Main Group has been Updated Succefully", txt_Main_Group_Name.Text);
+                Log LogAdd = new Log();
+                int LogResult = LogAdd.AddLog(Users.Userid, "Scales Cloud", "Updated Main Group Data", DateTime.Now, "Main Group has been Updated Succefully", txt_Main_Group_Name.Text);
             }
             Market_Tree market_Tree = (Market_Tree)Application.OpenForms["Market_Tree"];
             market_Tree.Market_Tree_Load();

@@ -52,11 +52,11 @@ namespace Scales_Cloud
         protected override void buttonX1_Click(object sender, EventArgs e)
         {
             Scale db = new Scale();
-            int num = db.EditScale(Scales_Cloud.Scale.Scale_ID, txt_Scale_Name.Text, ipAddressInput1.Text, txt_Linked1.Text, txt_Linked2.Text,
+            int Result = db.EditScale(Scales_Cloud.Scale.Scale_ID, txt_Scale_Name.Text, ipAddressInput1.Text, txt_Linked1.Text, txt_Linked2.Text,
             txt_Linked3.Text, txt_Linked4.Text, txt_Linked5.Text, txt_Linked6.Text, txt_Linked7.Text,
             txt_Linked8.Text, txt_Linked9.Text, (int)cmb_Brand.SelectedValue, (int)cmb_Model.SelectedValue,
             (int)cmb_Main_Group.SelectedValue, Convert.ToInt32(checkBox1.Checked), Image_index, (int)cmb_Preset.SelectedValue);
-            if (num == 1)
+            if (Result == 1)
             {
                 ErrorMessage.OK1 = "Scale has been Updated Succefully";
                 OK form = new OK();

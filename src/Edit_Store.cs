@@ -33,14 +33,14 @@ namespace Scales_Cloud
         protected override void buttonX1_Click(object sender, EventArgs e)
         {
             Store db = new Store();
-            int num = db.EditStore(Store.Store_ID, txt_Store_Name.Text, txt_Store_Address.Text);
-            if (num == 1)
+            int Result = db.EditStore(Store.Store_ID, txt_Store_Name.Text, txt_Store_Address.Text);
+            if (Result == 1)
             {
                 ErrorMessage.OK1 = "Store has been Updated Succefully";
                 OK ok = new OK();
                 ok.Show();
-                Log log1 = new Log();
-                int num2 = log1.AddLog(Users.Userid, "Scales Cloud", "Updated Store Data", DateTime.Now, "Store has been Updated Succefully", txt_Store_Name.Text);
+                Log LogAdd = new Log();
+                int LogResult = LogAdd.AddLog(Users.Userid, "Scales Cloud", "Updated Store Data", DateTime.Now, "Store has been Updated Succefully", txt_Store_Name.Text);
             }
             Market_Tree market_Tree = (Market_Tree)Application.OpenForms["Market_Tree"];
             market_Tree.Market_Tree_Load();
