@@ -49,7 +49,7 @@ namespace Scales_Cloud
         {
             CharEncoding CHAR = new CharEncoding();
             Message_Encoding_DPS = "";
-            if (Input.ToString().ToString() != ""){ 
+            if (Input.ToString() != ""){ 
                 // The count is the number of characters, not encoded bytes. Inputs over 255
                 // characters give three hex digits and shift every later field.
                 Message_Encoding_DPS = Font + string.Format("{0,2:X2}", Input.Length) + CHAR.Get_Encoding_DPS(Input.ToString());
@@ -63,7 +63,7 @@ namespace Scales_Cloud
         {
             CharEncoding CHAR = new CharEncoding();
             Message_Encoding_SM100 = "";
-            if (Input.ToString().ToString() != ""){ 
+            if (Input.ToString() != ""){ 
                 // The count is the number of characters, not encoded bytes. More than 255
                 // characters widens the field beyond two digits.
                 Message_Encoding_SM100 = Font + string.Format("{0,2:X2}", Input.Length) + CHAR.Get_Encoding_SM100(Input.ToString());
@@ -75,7 +75,7 @@ namespace Scales_Cloud
         {
             CharEncoding CHAR = new CharEncoding();
             Message_Encoding_SM300 = "";
-            if (Input.ToString().ToString() != "")
+            if (Input.ToString() != "")
             {
                 Message_Encoding_SM300 = Font + string.Format("{0,2:X2}", Input.Length) + CHAR.Get_Encoding_SM300(Input.ToString());
             }
@@ -86,7 +86,7 @@ namespace Scales_Cloud
         {
             CharEncoding CHAR = new CharEncoding();
             Message_Encoding_SM500 = "";
-            if (Input.ToString().ToString() != "")
+            if (Input.ToString() != "")
             {
                 Message_Encoding_SM500 = Font + string.Format("{0,2:X2}", Input.Length) + CHAR.Get_Encoding_SM500(Input.ToString());
             }
@@ -97,7 +97,7 @@ namespace Scales_Cloud
         {
             CharEncoding CHAR = new CharEncoding();
             Message_Encoding_SM5500 = "";
-            if (Input.ToString().ToString() != "")
+            if (Input.ToString() != "")
             {
                 Message_Encoding_SM5500 = Font + string.Format("{0,2:X2}", Input.Length) + CHAR.Get_Encoding_SM5500(Input.ToString());
             }
@@ -108,7 +108,7 @@ namespace Scales_Cloud
         {
             CharEncoding CHAR = new CharEncoding();
             Message_Encoding_SM_Merged = "";
-            if (Input.ToString().ToString() != "")
+            if (Input.ToString() != "")
             {
                 Message_Encoding_SM_Merged = Font + string.Format("{0,2:X2}", Input.Length) + CHAR.Get_Encoding_SM_Merged(Input.ToString());
             }
@@ -128,7 +128,7 @@ namespace Scales_Cloud
             // ignored.
             for (int i = 0; i < 15; i++)
             {
-                if (Input[i].ToString().ToString() != "")
+                if (Input[i].ToString() != "")
                 {
                     Ingrident_Encoding_SM100 = Ingrident_Encoding_SM100 + Font + string.Format("{0,2:X2}", Input[i].Length) + CHAR.Get_Encoding_SM100(Input[i].ToString()) + "0D";
                 }
@@ -150,7 +150,7 @@ namespace Scales_Cloud
             // lines joined by "0D".
             for (int i = 0; i < 15; i++)
             {
-                if (Input[i].ToString().ToString() != "")
+                if (Input[i].ToString() != "")
                 {
                     Ingrident_Encoding_SM300 = Ingrident_Encoding_SM300 + Font + string.Format("{0,2:X2}", Input[i].Length) + CHAR.Get_Encoding_SM300(Input[i].ToString()) + "0D";
                 }
@@ -171,7 +171,7 @@ namespace Scales_Cloud
             // lines joined by "0D".
             for (int i = 0; i < 15; i++)
             {
-                if (Input[i].ToString().ToString() != ""){ 
+                if (Input[i].ToString() != ""){ 
                     Ingrident_Encoding_DPS = Ingrident_Encoding_DPS + Font + string.Format("{0,2:X2}", Input[i].Length) + CHAR.Get_Encoding_DPS(Input[i].ToString()) + "0D";
                 }
             }
@@ -189,7 +189,7 @@ namespace Scales_Cloud
             // lines joined by "0D".
             for (int i = 0; i < 15; i++)
             {
-                if (Input[i].ToString().ToString() != "")
+                if (Input[i].ToString() != "")
                 {
                     Ingrident_Encoding_SM500 = Ingrident_Encoding_SM500 + Font + string.Format("{0,2:X2}", Input[i].Length) + CHAR.Get_Encoding_SM500(Input[i].ToString()) + "0D";
                 }
@@ -209,7 +209,7 @@ namespace Scales_Cloud
             // lines joined by "0D".
             for (int i = 0; i < 15; i++)
             {
-                if (Input[i].ToString().ToString() != "")
+                if (Input[i].ToString() != "")
                 {
                     Ingrident_Encoding_SM5500 = Ingrident_Encoding_SM5500 + Font + string.Format("{0,2:X2}", Input[i].Length) + CHAR.Get_Encoding_SM5500(Input[i].ToString()) + "0D";
                 }
@@ -229,7 +229,7 @@ namespace Scales_Cloud
             // lines joined by "0D".
             for (int i = 0; i < 15; i++)
             {
-                if (Input[i].ToString().ToString() != "")
+                if (Input[i].ToString() != "")
                 {
                     Ingrident_Encoding_SM_Merged = Ingrident_Encoding_SM_Merged + Font + string.Format("{0,2:X2}", Input[i].Length) + CHAR.Get_Encoding_SM_Merged(Input[i].ToString()) + "0D";
                 }

@@ -38,18 +38,18 @@ namespace Scales_Cloud
                     // Same price rules as txt_Unit_Price_Leave; keep the two in step. The raw
                     // text, not the parsed decimal, goes to the binary generators, so this
                     // formatting reaches the scales. "12" becomes "12.00".
-                    if (!txt_Unit_Price.Text.ToString().Contains("."))
+                    if (!txt_Unit_Price.Text.Contains("."))
                     {
-                        txt_Unit_Price.Text = (txt_Unit_Price.Text.ToString() + ".00").ToString();
+                        txt_Unit_Price.Text = txt_Unit_Price.Text + ".00";
                     }
 
                     // One decimal digit is padded to two: "12.5" becomes "12.50". This runs after
                     // the ".00" step, so "12" ends up as "12.00", not "12.000".
-                    if (txt_Unit_Price.Text.ToString().EndsWith(".1") | txt_Unit_Price.Text.ToString().EndsWith(".2")
-                        | txt_Unit_Price.Text.ToString().EndsWith(".3") | txt_Unit_Price.Text.ToString().EndsWith(".4")
-                        | txt_Unit_Price.Text.ToString().EndsWith(".5") | txt_Unit_Price.Text.ToString().EndsWith(".6")
-                        | txt_Unit_Price.Text.ToString().EndsWith(".7") | txt_Unit_Price.Text.ToString().EndsWith(".8")
-                        | txt_Unit_Price.Text.ToString().EndsWith(".9") | txt_Unit_Price.Text.ToString().EndsWith(".0"))
+                    if (txt_Unit_Price.Text.EndsWith(".1") | txt_Unit_Price.Text.EndsWith(".2")
+                        | txt_Unit_Price.Text.EndsWith(".3") | txt_Unit_Price.Text.EndsWith(".4")
+                        | txt_Unit_Price.Text.EndsWith(".5") | txt_Unit_Price.Text.EndsWith(".6")
+                        | txt_Unit_Price.Text.EndsWith(".7") | txt_Unit_Price.Text.EndsWith(".8")
+                        | txt_Unit_Price.Text.EndsWith(".9") | txt_Unit_Price.Text.EndsWith(".0"))
                     {
                         txt_Unit_Price.Text = txt_Unit_Price.Text + "0";
                     }
@@ -334,16 +334,16 @@ namespace Scales_Cloud
         /// </summary>
         private void txt_Unit_Price_Leave(object sender, EventArgs e)
         {
-            if (!txt_Unit_Price.Text.ToString().Contains("."))
+            if (!txt_Unit_Price.Text.Contains("."))
             {
-                txt_Unit_Price.Text = (txt_Unit_Price.Text.ToString() + ".00").ToString();
+                txt_Unit_Price.Text = txt_Unit_Price.Text + ".00";
             }
 
-            if (txt_Unit_Price.Text.ToString().EndsWith(".1") | txt_Unit_Price.Text.ToString().EndsWith(".2")
-                | txt_Unit_Price.Text.ToString().EndsWith(".3") | txt_Unit_Price.Text.ToString().EndsWith(".4")
-                | txt_Unit_Price.Text.ToString().EndsWith(".5") | txt_Unit_Price.Text.ToString().EndsWith(".6")
-                | txt_Unit_Price.Text.ToString().EndsWith(".7") | txt_Unit_Price.Text.ToString().EndsWith(".8")
-                | txt_Unit_Price.Text.ToString().EndsWith(".9") | txt_Unit_Price.Text.ToString().EndsWith(".0"))
+            if (txt_Unit_Price.Text.EndsWith(".1") | txt_Unit_Price.Text.EndsWith(".2")
+                | txt_Unit_Price.Text.EndsWith(".3") | txt_Unit_Price.Text.EndsWith(".4")
+                | txt_Unit_Price.Text.EndsWith(".5") | txt_Unit_Price.Text.EndsWith(".6")
+                | txt_Unit_Price.Text.EndsWith(".7") | txt_Unit_Price.Text.EndsWith(".8")
+                | txt_Unit_Price.Text.EndsWith(".9") | txt_Unit_Price.Text.EndsWith(".0"))
             {
                 txt_Unit_Price.Text = txt_Unit_Price.Text + "0";
             }

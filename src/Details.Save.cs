@@ -14,7 +14,6 @@ namespace Scales_Cloud
 
             try
             {
-                string Unit_price = txt_Unit_Price.Text.ToString();
                 // Only the first empty required field gets an error on each click. Text made of
                 // spaces counts as filled.
                 if (txt_Plu_Number.Text == "")
@@ -35,15 +34,15 @@ namespace Scales_Cloud
                 else
                 {
                     // A whole number gets ".00" appended, so "12" becomes "12.00".
-                    if (!txt_Unit_Price.Text.ToString().Contains("."))
+                    if (!txt_Unit_Price.Text.Contains("."))
                     {
-                        txt_Unit_Price.Text = (txt_Unit_Price.Text.ToString() + ".00").ToString();
+                        txt_Unit_Price.Text = txt_Unit_Price.Text + ".00";
                     }
                     // Pads a single decimal digit to two, so "12.5" becomes "12.50" and "12.0"
                     // becomes "12.00". Two or more decimals, like "12.50", pass unchanged. This
                     // runs after the ".00" step and before the parse below, so both the saved
                     // price and the generator text use the tidied value.
-                    if (txt_Unit_Price.Text.ToString().EndsWith(".1") | txt_Unit_Price.Text.ToString().EndsWith(".2") | txt_Unit_Price.Text.ToString().EndsWith(".3") | txt_Unit_Price.Text.ToString().EndsWith(".4") | txt_Unit_Price.Text.ToString().EndsWith(".5") | txt_Unit_Price.Text.ToString().EndsWith(".6") | txt_Unit_Price.Text.ToString().EndsWith(".7") | txt_Unit_Price.Text.ToString().EndsWith(".8") | txt_Unit_Price.Text.ToString().EndsWith(".9") | txt_Unit_Price.Text.ToString().EndsWith(".0"))
+                    if (txt_Unit_Price.Text.EndsWith(".1") | txt_Unit_Price.Text.EndsWith(".2") | txt_Unit_Price.Text.EndsWith(".3") | txt_Unit_Price.Text.EndsWith(".4") | txt_Unit_Price.Text.EndsWith(".5") | txt_Unit_Price.Text.EndsWith(".6") | txt_Unit_Price.Text.EndsWith(".7") | txt_Unit_Price.Text.EndsWith(".8") | txt_Unit_Price.Text.EndsWith(".9") | txt_Unit_Price.Text.EndsWith(".0"))
                     {
                         txt_Unit_Price.Text = txt_Unit_Price.Text + "0";
                     }

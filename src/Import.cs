@@ -421,40 +421,40 @@ namespace Scales_Cloud
                 String[] delimiters = { "  " };
                 String[] Data_Arr = data.Rows[i]["Input"].ToString().Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
 
-                data.Rows[i]["PLU"] = (String)data.Rows[i]["Input"].ToString().Substring(3, 6);
-                data.Rows[i]["FLAG"] = (String)data.Rows[i]["Input"].ToString().Substring(1, 2);
-                data.Rows[i]["EAN"] = (String)data.Rows[i]["Input"].ToString().Substring(3, 6);
+                data.Rows[i]["PLU"] = data.Rows[i]["Input"].ToString().Substring(3, 6);
+                data.Rows[i]["FLAG"] = data.Rows[i]["Input"].ToString().Substring(1, 2);
+                data.Rows[i]["EAN"] = data.Rows[i]["Input"].ToString().Substring(3, 6);
                 // Lines starting with "027" hold a six-digit code and get barcode format 4. All
                 // other lines are treated as weighed items with a five-digit code and format 5.
                 // For example, "027123456..." gives PLU "123456".
                 if (data.Rows[i]["Input"].ToString().StartsWith("027"))
                 {
                     data.Rows[i]["Type"] = "NON-WEIGH";
-                    data.Rows[i]["EAN"] = (String)data.Rows[i]["Input"].ToString().Substring(3, 6);
-                    data.Rows[i]["PLU"] = (String)data.Rows[i]["Input"].ToString().Substring(3, 6);
+                    data.Rows[i]["EAN"] = data.Rows[i]["Input"].ToString().Substring(3, 6);
+                    data.Rows[i]["PLU"] = data.Rows[i]["Input"].ToString().Substring(3, 6);
                     data.Rows[i]["Barcode_Format"] = "4";
                 }
                 else
                 {
                     data.Rows[i]["Type"] = "WEIGH";
-                    data.Rows[i]["EAN"] = (String)data.Rows[i]["Input"].ToString().Substring(3, 5);
-                    data.Rows[i]["PLU"] = (String)data.Rows[i]["Input"].ToString().Substring(3, 5);
+                    data.Rows[i]["EAN"] = data.Rows[i]["Input"].ToString().Substring(3, 5);
+                    data.Rows[i]["PLU"] = data.Rows[i]["Input"].ToString().Substring(3, 5);
                     data.Rows[i]["Barcode_Format"] = "5";
 
                 }
 
                 // The commodity name is the 35 characters from position 38, trimmed. The
                 // ingredients slice below starts at the same position, so it repeats the name.
-                data.Rows[i]["Commodity"] = (String)data.Rows[i]["Input"].ToString().Substring(38, 35).Trim();
+                data.Rows[i]["Commodity"] = data.Rows[i]["Input"].ToString().Substring(38, 35).Trim();
 
                 data.Rows[i]["SP_Message"] = (String)Data_Arr[1];
-                data.Rows[i]["Ingredients"] = (String)data.Rows[i]["Input"].ToString().Substring(38, 70);
+                data.Rows[i]["Ingredients"] = data.Rows[i]["Input"].ToString().Substring(38, 70);
                 //Unit_Price
-                data.Rows[i]["Unit_Price"] = (String)data.Rows[i]["Input"].ToString().Substring(33, 5);
+                data.Rows[i]["Unit_Price"] = data.Rows[i]["Input"].ToString().Substring(33, 5);
 
                 // The use-by value is the last character of the line, so it is a single digit from
                 // 0 to 9.
-                data.Rows[i]["Use_By_Date"] = (String)data.Rows[i]["Input"].ToString().Substring(data.Rows[i]["Input"].ToString().Length - 1, 1);
+                data.Rows[i]["Use_By_Date"] = data.Rows[i]["Input"].ToString().Substring(data.Rows[i]["Input"].ToString().Length - 1, 1);
 
             }
 
