@@ -285,13 +285,14 @@ namespace Scales_Cloud
             }
             catch (Exception ex)
             {
-                // On a read or parse error the message is shown and the table built so far is
-                // returned. That table may have no columns, or only some of the rows.
+                // On a read or parse error the message is shown and the error is passed on, so
+                // the restore stops before the table is truncated.
                 Error E = new Error();
 
                 ErrorMessage.Interval1 = 9;
                 ErrorMessage.error = ex.Message;
                 E.Show();
+                throw;
             }
             return csvData;
         }
@@ -381,12 +382,12 @@ namespace Scales_Cloud
                     {
                         Store ST = new Store();
 
-                        // The table is truncated before the file is read and bulk-inserted. The
-                        // file's rows then replace the table's contents instead of being added to
-                        // them.
-                        int st = ST.Truncate_Store();
+                        // The table is truncated after the file is read and before it is
+                        // bulk-inserted. The file's rows then replace the table's contents instead
+                        // of being added to them, and a file that cannot be read leaves it as it was.
                         DataTable Val;
                         Val = GetDataTabletFromCSVFile(result);
+                        int st = ST.Truncate_Store();
 
                         InsertDataIntoSQLServerUsingSQLBulkCopy(Val, "Store");
                         txtResult.Text = "Store Restored Succefully";
@@ -401,14 +402,13 @@ namespace Scales_Cloud
                     {
                         Department D = new Department();
 
-                        int d = D.Truncate_Department();
-
                         // If the chosen path does not end in "_Store.CSV", Replace finds nothing
                         // to swap and the chosen path itself is read.
                         string deptPath = result.Replace("_Store.CSV", "_Department.CSV");
 
                         DataTable Val;
                         Val = GetDataTabletFromCSVFile(deptPath);
+                        int d = D.Truncate_Department();
 
                         InsertDataIntoSQLServerUsingSQLBulkCopy(Val, "Department");
                         txtResult.Text = "Departments Restored Succefully";
@@ -421,12 +421,11 @@ namespace Scales_Cloud
                     {
                         MainGroup GP = new MainGroup();
 
-                        int gp = GP.Truncate_MainGroup();
-
                         string groupPath = result.Replace("_Store.CSV", "_MainGroup.CSV");
 
                         DataTable Val;
                         Val = GetDataTabletFromCSVFile(groupPath);
+                        int gp = GP.Truncate_MainGroup();
                         InsertDataIntoSQLServerUsingSQLBulkCopy(Val, "Main_Group");
 
                         txtResult.Text = "Main Groups Restored Succefully";
@@ -439,11 +438,11 @@ namespace Scales_Cloud
                     {
                         Scale s = new Scale();
 
-                        int i = s.Truncate_Scale();
                         string scalePath = result.Replace("_Store.CSV", "_Scale.CSV");
 
                         DataTable Val;
                         Val = GetDataTabletFromCSVFile(scalePath);
+                        int i = s.Truncate_Scale();
                         InsertDataIntoSQLServerUsingSQLBulkCopy(Val, "Scales");
                         txtResult.Text = "Scales Restored Succefully";
 
@@ -455,12 +454,11 @@ namespace Scales_Cloud
                     {
                         Setting S = new Setting();
 
-                        int s = S.Truncate_Settings();
-
                         string settingPath = result.Replace("_Store.CSV", "_Setting.CSV");
 
                         DataTable Val;
                         Val = GetDataTabletFromCSVFile(settingPath);
+                        int s = S.Truncate_Settings();
                         InsertDataIntoSQLServerUsingSQLBulkCopy(Val, "Settings");
 
                         txtResult.Text = "Settings Restored Succefully";
@@ -472,11 +470,11 @@ namespace Scales_Cloud
                     {
                         PLU p = new PLU();
 
-                        int Pl = p.Truncate_PLU();
                         string pluPath = result.Replace("_Store.CSV", "_PLU.CSV");
 
                         DataTable Val;
                         Val = GetDataTabletFromCSVFile(pluPath);
+                        int Pl = p.Truncate_PLU();
                         InsertDataIntoSQLServerUsingSQLBulkCopy(Val, "PLU");
                         txtResult.Text = "PLUs Restored Succefully";
                         // This relies on a form named "Market" being open, so that its grid can
@@ -489,12 +487,11 @@ namespace Scales_Cloud
                     {
                         Setting S = new Setting();
 
-                        int i = S.Truncate_Import_Settings();
-
                         string importPath = result.Replace("_Store.CSV", "_Import_Setting.CSV");
 
                         DataTable Val;
                         Val = GetDataTabletFromCSVFile(importPath);
+                        int i = S.Truncate_Import_Settings();
                         InsertDataIntoSQLServerUsingSQLBulkCopy(Val, "Import_Setting");
 
 
@@ -506,12 +503,11 @@ namespace Scales_Cloud
                     {
                         Scales_Font F = new Scales_Font();
 
-                        int f = F.Truncate_Fonts();
-
                         string fontsPath = result.Replace("_Store.CSV", "_Scale_Fonts.CSV");
 
                         DataTable Val;
                         Val = GetDataTabletFromCSVFile(fontsPath);
+                        int f = F.Truncate_Fonts();
                         // Font exports are read from "_Scale_Fonts.CSV" but are written into the
                         // table "Font_Settings".
                         InsertDataIntoSQLServerUsingSQLBulkCopy(Val, "Font_Settings");

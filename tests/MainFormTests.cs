@@ -58,17 +58,18 @@ namespace Scales_Cloud.Tests
         }
 
         // Runs the action while a timer clicks the named button of the first modal window that opens
-        // (a file dialog), as a user would.
+        // with it (a file dialog or a message box), as a user would.
         internal static void Answering(string button, Action action)
         {
             Timer t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (box == null)
+                Button answer = box == null ? null : Controls(box).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+                if (answer == null)
                     return;
                 t.Stop();
-                Controls(box).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+                answer.PerformClick();
             };
             t.Start();
             action();
@@ -151,6 +152,13 @@ namespace Scales_Cloud.Tests
             Assert.Equal("Main Store", tree.Nodes[1].Text);
             Assert.Equal("Deli", tree.Nodes[1].Nodes[0].Nodes[0].Text);
             Assert.Equal(2, Grid_Rows());
+
+            // A restore whose file is missing keeps the table as it was.
+            File.Delete(Path.Combine(folder, "Backup_PLU.CSV"));
+            Field<DevComponents.DotNetBar.Controls.CheckBoxX>(screen, "Rd_Store").Checked = false;
+            Field<DevComponents.DotNetBar.Controls.CheckBoxX>(screen, "Rd_Scales").Checked = false;
+            Answering("OK", () => Answering("Cancel", () => Field<BubbleButton>(screen, "btn_Restore").OnClick()));
+            Assert.Equal(2, new PLU().QueryPLU().Rows.Count);
         }
 
         [Fact]
