@@ -561,15 +561,15 @@ namespace Scales_Cloud
 
         }
         /// <summary>
-        /// Copies rows in order into a 23-slot array. A row holding '*' is split into two rows: the
-        /// text before the star, then the star and everything after it. For example, "salt,sugar
-        /// *contains nuts" becomes "salt,sugar" and "*contains nuts". Each input row takes one or
-        /// two slots, and every slot not written stays an empty string.
+        /// Copies rows in order into an array twice the input's length. A row holding '*' is split
+        /// into two rows: the text before the star, then the star and everything after it. For
+        /// example, "salt,sugar *contains nuts" becomes "salt,sugar" and "*contains nuts". Each
+        /// input row takes one or two slots, and every slot not written stays an empty string.
         /// </summary>
         public string[] Ingredients_Arrange(String[] Input)//make it start with *
         {
             //temp list
-            string[] temp_Ingredients = new string[23] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
+            string[] temp_Ingredients = Enumerable.Repeat("", Input.Length * 2).ToArray();
             //counter
             int x = 0;
 
@@ -598,8 +598,6 @@ namespace Scales_Cloud
                 }
 
             }
-            // The output holds 23 slots. The rows written plus one extra slot for each starred row
-            // must stay within that.
             return temp_Ingredients;
 
 
