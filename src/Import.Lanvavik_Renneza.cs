@@ -135,9 +135,8 @@ namespace Scales_Cloud
                 string CMB_PLU_Number = String.Format("{0,8:00000000}", PLUName);
                 string Status1 = BG.Status1_Func(PLUType, Switch_Use_By_Day);
                 string CMB_Quantity = String.Format("{0,6:000000}", BG.Status2_Func(Status1));
-                // "F" uses the current culture, so the decimal separator follows the machine
-                // settings.
-                string CMB_Item_Weight = Price.ToString("F");
+                // "F" with the invariant culture always writes a point, which the generators drop.
+                string CMB_Item_Weight = Price.ToString("F", System.Globalization.CultureInfo.InvariantCulture);
 
 
 

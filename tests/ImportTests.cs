@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -145,6 +146,19 @@ namespace Scales_Cloud.Tests
             Assert.Equal("Lamb chops", row["PLU_Commodity"]);
             Assert.Equal(12.50m, Price(row));
             Assert.Equal("NON-WEIGH", Stored(102, group)["PLU_Type"]);
+
+            // A machine whose decimal separator is a comma reads the same prices.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("PLUs imported. Rows read: 2", Import("Lanvavik (workbook)", "lanvavik.xlsx"));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+            Assert.Equal(12.50m, Price(Stored(101, group)));
         }
 
         [Fact]
