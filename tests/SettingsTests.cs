@@ -24,6 +24,9 @@ namespace Scales_Cloud.Tests
             object[] before = new Setting().Settings().Rows[0].ItemArray;
             Default_Setting form = new Default_Setting();
             form.Show();   // runs Default_Setting_Load
+            ((Control)Field(form, "txt_Use_By")).Text = "";
+            MainFormTests.Answering("OK", () => Run(form, "btn_Save_Click", System.EventArgs.Empty));
+            Assert.Equal(before, new Setting().Settings().Rows[0].ItemArray);
             ((Control)Field(form, "txt_Use_By")).Text = "11";
             Run(form, "btn_Save_Click", System.EventArgs.Empty);
             form.Close();
