@@ -149,9 +149,8 @@ namespace Scales_Cloud
             {
                 // The offset boxes must hold whole numbers and every bound combo must have a
                 // selection. Otherwise int.Parse or the int casts throw before anything is saved,
-                // and the error is shown in a message box.
-                // Checked boxes are sent as 1 and cleared ones as 0, matching the "1" test used when
-                // loading.
+                // and the error is shown in a message box. Checked boxes are sent as 1 and cleared
+                // ones as 0, matching the "1" test used when loading.
                 int result = st.Update_Setting(id, this.cmb_Type.Text, (int)this.cmb_Barcode_Format.SelectedValue, int.Parse(this.txt_Use_By.Text), Convert.ToInt32(Check_Use_By.Checked),
                     (int)this.cmb_Label_Format.SelectedValue, (int)this.cmb_Font.SelectedValue, (int)this.Cmb_Ingrd_Font.SelectedValue, this.txt_Flag.Text, int.Parse(this.txt_Sell_By.Text), Convert.ToInt32(Check_Sell_By.Checked),
                     int.Parse(this.txt_Pack_Time.Text), Convert.ToInt32(Check_Pack_Time.Checked), int.Parse(this.txt_Sell_Time.Text), Convert.ToInt32(Check_Sell_Time.Checked), (int)this.cmb_DP_Font.SelectedValue,

@@ -384,7 +384,8 @@ namespace Scales_Cloud
 
                         // The table is truncated after the file is read and before it is
                         // bulk-inserted. The file's rows then replace the table's contents instead
-                        // of being added to them, and a file that cannot be read leaves it as it was.
+                        // of being added to them, and a file that cannot be read leaves the table
+                        // as it was.
                         DataTable Val;
                         Val = GetDataTabletFromCSVFile(result);
                         int st = ST.Truncate_Store();
